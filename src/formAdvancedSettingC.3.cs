@@ -882,3 +882,346 @@ public partial class formAdvancedSettingC : Form
         GC.KeepAlive(this);
     }
 }
+
+public partial class formAdvancedSettingC
+{
+    // この画面で設定するペダルの番号
+    private int PedalNo;
+
+    /// <summary>
+    /// Fills the key lists, creates the MSO arrays and loads the pedal's setting (or the settings
+    /// file's) into the tab of its mode; every other tab gets its default.
+    /// </summary>
+    private void formAdvancedSettingC_Load(object sender, EventArgs e)
+    {
+        byte[] Setting;
+
+        PedalNo = Module1.SelectedPedalNo;
+        Setting = Module1.SettingByTextFile ? Module1.TextFileSetting : Module1.PedalSetting[PedalNo];
+        Text = Module1.GetPedalName(PedalNo) + " 拡張設定";
+        WriteLog($"Advanced setting for Pedal {PedalNo} was opened.");
+
+        // KO, CKO, OAC の一覧は位置 + 1 がコード、MSO の一覧は位置がコード
+        for (int KeyCode = 0; KeyCode <= 237; KeyCode++)
+        {
+            string KeyName = Module1.GetKeyName(KeyCode);
+            if (KeyCode != 0)
+            {
+                KO_listboxKeys.Items.Add(KeyName);
+                CKO_listboxKeys.Items.Add(KeyName);
+                OAC_listboxKeysPushing.Items.Add(KeyName);
+                OAC_listboxKeysReleasing.Items.Add(KeyName);
+            }
+            MSO_listboxKeys.Items.Add(KeyName);
+        }
+
+        // MSO の配列: 10 個の出力、列 0 はモディファイア、列 1 ～ 6 はキー・クリック
+        MSO_KeyData = new byte[10, 7];
+        MSO_NumberOfKeys = new int[10];
+        MSO_NumberOfKeysOriginal = new int[10];
+        MSO_SelectedKey = new int[10];
+        MSO_NewKeyNumber = new int[10];
+        for (int i = 0; i < 10; i++)
+        {
+            MSO_SelectedKey[i] = 1;
+            MSO_NewKeyNumber[i] = 30;
+        }
+        MSO_NewOutputCharacter = 4;
+
+        for (byte Mode = 0; Mode <= Module1.ModeMultipleSimultaneousOutput; Mode++)
+            LoadTab(Setting[0] == Mode ? Setting : DefaultSetting(Mode));
+
+        // どのタブでも書き込みボタンが正しくなるように
+        PM_buttonWriteToFootSwitch_Enabled = true;
+        WR_buttonWriteToFootSwitch_Enabled = true;
+        CC_buttonWriteToFootSwitch_Enabled = true;
+        MSO_buttonWriteToFootSwitch_Enabled = true;
+        MSO_SetControls();
+        Change_KO_buttonWriteToFootSwitch_Enabled();
+        Change_C_control_VisibleEnabled();
+        Change_C_buttonWriteToFootSwitch_Enabled();
+        MPC_checkboxModifiers_CheckedChanged(this, EventArgs.Empty);
+        Change_CKO_Controls_Enabled();
+        Change_CKO_buttonWriteToFootSwitch_Enabled();
+        Change_OAC_buttonWriteToFootSwitch_Enabled();
+        tabcontrolOutputMode.SelectedIndex = Setting[0];
+        Change_buttonWriteToFootSwitch_Enabled();
+    }
+
+    /// <summary>
+    /// The setting that a tab shows when the pedal's setting is of another mode.
+    /// </summary>
+    private static byte[] DefaultSetting(byte Mode)
+    {
+        byte[] Setting = new byte[Module1.SettingLength];
+
+        Setting[0] = Mode;
+        switch (Mode)
+        {
+            case Module1.ModeClick:
+            case Module1.ModeModifierPlusClick:
+                // 左ボタン (MPC は左 Ctrl と)、クリックの長さと間の長さは 15 msec
+                Setting[1] = (byte)(Mode == Module1.ModeModifierPlusClick ? 1 : 0);
+                Setting[2] = 1;
+                Setting[4] = 15;
+                Setting[5] = 15;
+                break;
+            case Module1.ModeOutputAtChange:
+                Setting[1] = 1;
+                Setting[4] = 1;
+                break;
+            case Module1.ModeMultipleSimultaneousOutput:
+                // [なし] の出力1つ、オン時間と間の時間は 10 msec、1回
+                Setting[1] = 1;
+                Setting[2] = 10;
+                Setting[4] = 10;
+                Setting[7] = 1;
+                Setting[10] = 1;
+                break;
+            default:
+                // 速度 1、加速度 1、繰り返し 1回 (連続クリックは左ボタン)
+                Setting[2] = (byte)(Mode == Module1.ModeContinuousClick ? 1 : 0);
+                Setting[10] = 1;
+                Setting[13] = 1;
+                Setting[16] = 1;
+                break;
+        }
+        return Setting;
+    }
+
+    private void LoadTab(byte[] Setting)
+    {
+        switch (Setting[0])
+        {
+            case Module1.ModeKeyOutput:
+                LoadKeyControls(Setting[1], Setting[2], KO_radiobuttonWithoutModifiers, KO_radiobuttonWithModifiers, KO_radiobuttonOnlyModifiers, KO_Modifiers(), KO_listboxKeys);
+                break;
+            case Module1.ModeClick:
+                C_checkboxSimultaneousMultipleButtonClicks.Checked = Setting[2] != 1 && Setting[2] != 2 && Setting[2] != 4;
+                C_checkboxLeftClick.Checked = (Setting[2] & 1) != 0;
+                C_checkboxRightClick.Checked = (Setting[2] & 2) != 0;
+                C_checkboxMiddleClick.Checked = (Setting[2] & 4) != 0;
+                LoadClickControls(Setting, C_Clicks(), C_numericupdownLengthOfClick, C_numericupdownLengthOfInterval, C_radiobuttonSameAsFirst, C_radiobuttonUntilRelease);
+                break;
+            case Module1.ModePointerMove:
+                PM_Directions()[Setting[1] & 7].Checked = true;
+                LoadSpeedControls(Setting, PM_numericupdownSpeedIndex, 1, PM_checkboxAccelerated, PM_numericupdownAccelerationIndex, PM_radiobuttonUntilRelease, PM_radiobuttonSetNumber, PM_numericupdownNumberOfRepeats);
+                PM_SpeedIndex = (ushort)PM_numericupdownSpeedIndex.Value;
+                PM_AccelerationIndex = (ushort)PM_numericupdownAccelerationIndex.Value;
+                break;
+            case Module1.ModeWheelRotation:
+                (Setting[1] == 0 ? WR_radiobuttonForward : WR_radiobuttonBackward).Checked = true;
+                LoadSpeedControls(Setting, WR_numericupdownSpeedIndex, 1, WR_checkboxAccelerated, WR_numericupdownAccelerationIndex, WR_radiobuttonUntilRelease, WR_radiobuttonSetNumber, WR_numericupdownNumberOfRepeats);
+                WR_SpeedIndex = (ushort)WR_numericupdownSpeedIndex.Value;
+                WR_AccelerationIndex = (ushort)WR_numericupdownAccelerationIndex.Value;
+                break;
+            case Module1.ModeModifierPlusClick:
+                LoadModifiers(MPC_Modifiers(), Setting[1]);
+                LoadClickControls(Setting, MPC_Clicks(), MPC_numericupdownLengthOfClick, MPC_numericupdownLengthOfInterval, MPC_radiobuttonSameAsFirst, MPC_radiobuttonUntilRelease);
+                break;
+            case Module1.ModeContinuousKeyOutput:
+                LoadKeyControls(Setting[1], Setting[2], CKO_radiobuttonWithoutModifiers, CKO_radiobuttonWithModifiers, CKO_radiobuttonOnlyModifiers, CKO_Modifiers(), CKO_listboxKeys);
+                LoadSpeedControls(Setting, CKO_numericupdownSpeedIndexDivided, 10, CKO_checkboxAccelerated, CKO_numericupdownAccelerationIndex, CKO_radiobuttonUntilRelease, CKO_radiobuttonSetNumber, CKO_numericupdownNumberOfRepeats);
+                CKO_SpeedIndex = (ushort)(CKO_numericupdownSpeedIndexDivided.Value * 10);
+                CKO_AccelerationIndex = (ushort)CKO_numericupdownAccelerationIndex.Value;
+                break;
+            case Module1.ModeContinuousClick:
+                (Setting[2] == 2 ? CC_radiobuttonRightClick : Setting[2] == 4 ? CC_radiobuttonMiddleClick : CC_radiobuttonLeftClick).Checked = true;
+                LoadSpeedControls(Setting, CC_numericupdownSpeedIndexDivided, 10, CC_checkboxAccelerated, CC_numericupdownAccelerationIndex, CC_radiobuttonUntilRelease, CC_radiobuttonSetNumber, CC_numericupdownNumberOfRepeats);
+                CC_SpeedIndex = (ushort)(CC_numericupdownSpeedIndexDivided.Value * 10);
+                CC_AccelerationIndex = (ushort)CC_numericupdownAccelerationIndex.Value;
+                break;
+            case Module1.ModeOutputAtChange:
+                OAC_checkboxPushing.Checked = Setting[1] != 0;
+                OAC_checkboxReleasing.Checked = Setting[4] != 0;
+                LoadKeyControls(Setting[2], Setting[3], OAC_radiobuttonWithoutModifiersPushing, OAC_radiobuttonWithModifiersPushing, OAC_radiobuttonOnlyModifiersPushing, OAC_ModifiersPushing(), OAC_listboxKeysPushing);
+                LoadKeyControls(Setting[5], Setting[6], OAC_radiobuttonWithoutModifiersReleasing, OAC_radiobuttonWithModifiersReleasing, OAC_radiobuttonOnlyModifiersReleasing, OAC_ModifiersReleasing(), OAC_listboxKeysReleasing);
+                break;
+            default:
+                MSO_NumberOfOutput = Math.Max(1, Math.Min(10, (int)Setting[1]));
+                for (int i = 0; i < 10; i++)
+                {
+                    MSO_NumberOfKeys[i] = Math.Max(1, Math.Min(6, (int)Setting[10 + i]));
+                    MSO_NumberOfKeysOriginal[i] = MSO_NumberOfKeys[i];
+                    for (int j = 0; j < 7; j++)
+                        MSO_KeyData[i, j] = Setting[20 + i * 7 + j];
+                }
+                MSO_SelectedOutput = 0;
+                SetValue(MSO_numericupdownOnTime, Module1.GetWord(Setting, 2));
+                // 読み込んだ間の時間がゼロのときは、ゼロの警告を出さない
+                MSO_IntervalTimeIsZeroWhenFormIsLoaded = Module1.GetWord(Setting, 4) == 0;
+                SetValue(MSO_numericupdownIntervalTime, Module1.GetWord(Setting, 4));
+                (Setting[6] == 0 ? MSO_radiobuttonUntilRelease : MSO_radiobuttonSetNumber).Checked = true;
+                SetValue(MSO_numericupdownNumberOfRepeats, Module1.GetWord(Setting, 7));
+                (Setting[9] == 0 ? MSO_radiobuttonOutput : MSO_radiobuttonSeries).Checked = true;
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Turns the shown tab into a pedal setting, writes it to the unit and into Module1, and
+    /// hides the form.
+    /// </summary>
+    private void buttonWriteToFootSwitch_Click(object sender, EventArgs e)
+    {
+        byte[] Setting = new byte[Module1.SettingLength];
+
+        Setting[0] = (byte)tabcontrolOutputMode.SelectedIndex;
+        switch (Setting[0])
+        {
+            case Module1.ModeKeyOutput:
+                SaveKeyControls(Setting, 1, KO_radiobuttonWithoutModifiers, KO_radiobuttonOnlyModifiers, KO_Modifiers(), KO_listboxKeys);
+                break;
+            case Module1.ModeClick:
+                SaveClickControls(Setting, C_Clicks(), C_numericupdownLengthOfClick, C_numericupdownLengthOfInterval, C_radiobuttonUntilRelease);
+                if (C_checkboxSimultaneousMultipleButtonClicks.Checked)
+                {
+                    Setting[2] = (byte)((C_checkboxLeftClick.Checked ? 1 : 0) | (C_checkboxRightClick.Checked ? 2 : 0) | (C_checkboxMiddleClick.Checked ? 4 : 0));
+                    Setting[3] = 0;
+                }
+                break;
+            case Module1.ModePointerMove:
+                Setting[1] = (byte)Array.FindIndex(PM_Directions(), Direction => Direction.Checked);
+                SaveSpeedControls(Setting, PM_SpeedIndex, PM_checkboxAccelerated, PM_AccelerationIndex, PM_radiobuttonSetNumber, PM_numericupdownNumberOfRepeats);
+                break;
+            case Module1.ModeWheelRotation:
+                Setting[1] = (byte)(WR_radiobuttonBackward.Checked ? 1 : 0);
+                SaveSpeedControls(Setting, WR_SpeedIndex, WR_checkboxAccelerated, WR_AccelerationIndex, WR_radiobuttonSetNumber, WR_numericupdownNumberOfRepeats);
+                break;
+            case Module1.ModeModifierPlusClick:
+                Setting[1] = SaveModifiers(MPC_Modifiers());
+                SaveClickControls(Setting, MPC_Clicks(), MPC_numericupdownLengthOfClick, MPC_numericupdownLengthOfInterval, MPC_radiobuttonUntilRelease);
+                break;
+            case Module1.ModeContinuousKeyOutput:
+                SaveKeyControls(Setting, 1, CKO_radiobuttonWithoutModifiers, CKO_radiobuttonOnlyModifiers, CKO_Modifiers(), CKO_listboxKeys);
+                SaveSpeedControls(Setting, CKO_SpeedIndex, CKO_checkboxAccelerated, CKO_AccelerationIndex, CKO_radiobuttonSetNumber, CKO_numericupdownNumberOfRepeats);
+                break;
+            case Module1.ModeContinuousClick:
+                Setting[2] = (byte)(CC_radiobuttonRightClick.Checked ? 2 : CC_radiobuttonMiddleClick.Checked ? 4 : 1);
+                SaveSpeedControls(Setting, CC_SpeedIndex, CC_checkboxAccelerated, CC_AccelerationIndex, CC_radiobuttonSetNumber, CC_numericupdownNumberOfRepeats);
+                break;
+            case Module1.ModeOutputAtChange:
+                Setting[1] = (byte)(OAC_checkboxPushing.Checked ? 1 : 0);
+                SaveKeyControls(Setting, 2, OAC_radiobuttonWithoutModifiersPushing, OAC_radiobuttonOnlyModifiersPushing, OAC_ModifiersPushing(), OAC_listboxKeysPushing);
+                Setting[4] = (byte)(OAC_checkboxReleasing.Checked ? 1 : 0);
+                SaveKeyControls(Setting, 5, OAC_radiobuttonWithoutModifiersReleasing, OAC_radiobuttonOnlyModifiersReleasing, OAC_ModifiersReleasing(), OAC_listboxKeysReleasing);
+                break;
+            default:
+                Setting[1] = (byte)MSO_NumberOfOutput;
+                Module1.SetWord(Setting, 2, (int)MSO_numericupdownOnTime.Value);
+                Module1.SetWord(Setting, 4, (int)MSO_numericupdownIntervalTime.Value);
+                Setting[6] = (byte)(MSO_radiobuttonSetNumber.Checked ? 1 : 0);
+                Module1.SetWord(Setting, 7, (int)MSO_numericupdownNumberOfRepeats.Value);
+                Setting[9] = (byte)(MSO_radiobuttonSeries.Checked ? 1 : 0);
+                for (int i = 0; i < MSO_NumberOfOutput; i++)
+                {
+                    Setting[10 + i] = (byte)MSO_NumberOfKeys[i];
+                    for (int j = 0; j <= MSO_NumberOfKeys[i]; j++)
+                        Setting[20 + i * 7 + j] = MSO_KeyData[i, j];
+                }
+                break;
+        }
+
+        if (!Module1.WritePedalSetting(PedalNo, Setting))
+        {
+            MessageBox.Show("フットスイッチに書き込むことができませんでした。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            return;
+        }
+        WriteLog($"Advanced setting for Pedal {PedalNo} was written.");
+        Hide();
+    }
+
+    // モディファイアのチェックボックス (ビットの順: 左 Ctrl, Shift, Alt, Windows, 右 Ctrl, Shift, Alt, Windows)
+    private CheckBox[] KO_Modifiers() => new[] { KO_checkboxLeftCtrl, KO_checkboxLeftShift, KO_checkboxLeftAlt, KO_checkboxLeftWindowsKey, KO_checkboxRightCtrl, KO_checkboxRightShift, KO_checkboxRightAlt, KO_checkboxRightWindowsKey };
+    private CheckBox[] MPC_Modifiers() => new[] { MPC_checkboxLeftCtrl, MPC_checkboxLeftShift, MPC_checkboxLeftAlt, MPC_checkboxLeftWindowsKey, MPC_checkboxRightCtrl, MPC_checkboxRightShift, MPC_checkboxRightAlt, MPC_checkboxRightWindowsKey };
+    private CheckBox[] CKO_Modifiers() => new[] { CKO_checkboxLeftCtrl, CKO_checkboxLeftShift, CKO_checkboxLeftAlt, CKO_checkboxLeftWindowsKey, CKO_checkboxRightCtrl, CKO_checkboxRightShift, CKO_checkboxRightAlt, CKO_checkboxRightWindowsKey };
+    private CheckBox[] OAC_ModifiersPushing() => new[] { OAC_checkboxLeftCtrlPushing, OAC_checkboxLeftShiftPushing, OAC_checkboxLeftAltPushing, OAC_checkboxLeftWindowsKeyPushing, OAC_checkboxRightCtrlPushing, OAC_checkboxRightShiftPushing, OAC_checkboxRightAltPushing, OAC_checkboxRightWindowsKeyPushing };
+    private CheckBox[] OAC_ModifiersReleasing() => new[] { OAC_checkboxLeftCtrlReleasing, OAC_checkboxLeftShiftReleasing, OAC_checkboxLeftAltReleasing, OAC_checkboxLeftWindowsKeyReleasing, OAC_checkboxRightCtrlReleasing, OAC_checkboxRightShiftReleasing, OAC_checkboxRightAltReleasing, OAC_checkboxRightWindowsKeyReleasing };
+
+    // クリックのラジオボタン (左, 右, 中, 左ダブル, 右ダブル, 中ダブル)
+    private RadioButton[] C_Clicks() => new[] { C_radiobuttonLeftClick, C_radiobuttonRightClick, C_radiobuttonMiddleClick, C_radiobuttonLeftDoubleClick, C_radiobuttonRightDoubleClick, C_radiobuttonMiddleDoubleClick };
+    private RadioButton[] MPC_Clicks() => new[] { MPC_radiobuttonLeftClick, MPC_radiobuttonRightClick, MPC_radiobuttonMiddleClick, MPC_radiobuttonLeftDoubleClick, MPC_radiobuttonRightDoubleClick, MPC_radiobuttonMiddleDoubleClick };
+
+    // ポインタの方向 (設定の方向の番号順)
+    private RadioButton[] PM_Directions() => new[] { PM_radiobuttonUp, PM_radiobuttonDown, PM_radiobuttonLeft, PM_radiobuttonRight, PM_radiobuttonUpperLeft, PM_radiobuttonUpperRight, PM_radiobuttonLowerLeft, PM_radiobuttonLowerRight };
+
+    private static void SetValue(NumericUpDown Box, decimal Value)
+    {
+        Box.Value = Math.Max(Box.Minimum, Math.Min(Box.Maximum, Value));
+    }
+
+    private static void LoadModifiers(CheckBox[] Boxes, int Bits)
+    {
+        for (int i = 0; i < 8; i++)
+            Boxes[i].Checked = (Bits & (1 << i)) != 0;
+    }
+
+    private static byte SaveModifiers(CheckBox[] Boxes)
+    {
+        int Bits = 0;
+
+        for (int i = 0; i < 8; i++)
+            Bits |= Boxes[i].Checked ? 1 << i : 0;
+        return (byte)Bits;
+    }
+
+    /// <summary>
+    /// No modifiers: WITHOUT; modifiers and no key: ONLY; both: WITH. The list position is the
+    /// code less 1, so code 0 selects nothing.
+    /// </summary>
+    private static void LoadKeyControls(int Modifiers, int KeyCode, RadioButton Without, RadioButton With, RadioButton Only, CheckBox[] Boxes, ListBox Keys)
+    {
+        (Modifiers == 0 ? Without : KeyCode == 0 ? Only : With).Checked = true;
+        LoadModifiers(Boxes, Modifiers);
+        Keys.SelectedIndex = KeyCode - 1;
+    }
+
+    private static void SaveKeyControls(byte[] Setting, int Index, RadioButton Without, RadioButton Only, CheckBox[] Boxes, ListBox Keys)
+    {
+        Setting[Index] = Without.Checked ? (byte)0 : SaveModifiers(Boxes);
+        Setting[Index + 1] = Only.Checked ? (byte)0 : (byte)(Keys.SelectedIndex + 1);
+    }
+
+    private static void LoadClickControls(byte[] Setting, RadioButton[] Clicks, NumericUpDown LengthOfClick, NumericUpDown LengthOfInterval, RadioButton SameAsFirst, RadioButton UntilRelease)
+    {
+        int Button = Setting[2] == 2 ? 1 : Setting[2] == 4 ? 2 : 0;
+
+        Clicks[Button + (Setting[3] != 0 ? 3 : 0)].Checked = true;
+        SetValue(LengthOfClick, Setting[4]);
+        SetValue(LengthOfInterval, Setting[5]);
+        (Setting[6] != 0 ? UntilRelease : SameAsFirst).Checked = true;
+    }
+
+    private static void SaveClickControls(byte[] Setting, RadioButton[] Clicks, NumericUpDown LengthOfClick, NumericUpDown LengthOfInterval, RadioButton UntilRelease)
+    {
+        int Checked = Math.Max(0, Array.FindIndex(Clicks, Click => Click.Checked));
+
+        Setting[2] = (byte)(1 << (Checked % 3));
+        Setting[3] = (byte)(Checked / 3);
+        Setting[4] = (byte)LengthOfClick.Value;
+        Setting[5] = (byte)LengthOfInterval.Value;
+        Setting[6] = (byte)(UntilRelease.Checked ? 1 : 0);
+    }
+
+    /// <summary>
+    /// Speed and acceleration go through the spinners, whose ValueChanged handlers move the
+    /// scroll bars. Speed spinners of the continuous tabs show the index divided by 10.
+    /// </summary>
+    private static void LoadSpeedControls(byte[] Setting, NumericUpDown Speed, decimal Divisor, CheckBox Accelerated, NumericUpDown Acceleration, RadioButton UntilRelease, RadioButton SetNumber, NumericUpDown Repeats)
+    {
+        SetValue(Speed, Module1.GetWord(Setting, 10) / Divisor);
+        Accelerated.Checked = Setting[12] != 0;
+        SetValue(Acceleration, Module1.GetWord(Setting, 13));
+        (Setting[15] != 0 ? SetNumber : UntilRelease).Checked = true;
+        SetValue(Repeats, Module1.GetWord(Setting, 16));
+    }
+
+    private static void SaveSpeedControls(byte[] Setting, ushort SpeedIndex, CheckBox Accelerated, ushort AccelerationIndex, RadioButton SetNumber, NumericUpDown Repeats)
+    {
+        Module1.SetWord(Setting, 10, SpeedIndex);
+        Setting[12] = (byte)(Accelerated.Checked ? 1 : 0);
+        Module1.SetWord(Setting, 13, AccelerationIndex);
+        Setting[15] = (byte)(SetNumber.Checked ? 1 : 0);
+        Module1.SetWord(Setting, 16, (int)Repeats.Value);
+    }
+}

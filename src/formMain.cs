@@ -107,7 +107,7 @@ public partial class formMain : Form
     // （応答の待受けを行う余地があるが、「Prohibited」なので
     // 意味をなさない。）
 
-    bool TryingFunctions;
+    internal static bool TryingFunctions;
     /// <summary>
     /// Read together with TryingFunctions, as described above.
     /// </summary>
@@ -1013,5 +1013,462 @@ public partial class formMain : Form
 
         if (Module1.AdvancedSettingExisting4)
             this.formAdvancedSetting4.Close();
+    }
+
+    // 接続しているフットスイッチ (または試用) のペダルの数
+    int NumberOfPedals;
+
+    // 試用中の、セット1 ～ 5 の各ペダルの設定
+    byte[][][] TrySets;
+
+    // 踏まれているペダルのコントロールの色
+    static readonly Color HeldPedalColor = Color.Orange;
+
+    /// <summary>
+    /// The pedal controls by pedal index, and the Set buttons, so that the shared handlers can
+    /// tell the pedal or the set by the sender.
+    /// </summary>
+    Label[] labelPedalName;
+    TextBox[] textboxPedalContents;
+    Button[] buttonSetPedalStandard;
+    Button[] buttonSetPedalAdvanced;
+    ToolStripMenuItem[] WritePedalToolStripMenuItem;
+    ToolStripMenuItem[] SettingsPedalToolStripMenuItem;
+    Button[] buttonSet;
+
+    private void formMain_Load(object sender, EventArgs e)
+    {
+        this.labelPedalName = new Label[] { this.labelPedal0Name, this.labelPedal1Name, this.labelPedal2Name, this.labelPedal3Name, this.labelPedal4Name };
+        this.textboxPedalContents = new TextBox[] { this.textboxPedal0Contents, this.textboxPedal1Contents, this.textboxPedal2Contents, this.textboxPedal3Contents, this.textboxPedal4Contents };
+        this.buttonSetPedalStandard = new Button[] { this.buttonSetPedal0Standard, this.buttonSetPedal1Standard, this.buttonSetPedal2Standard, this.buttonSetPedal3Standard, this.buttonSetPedal4Standard };
+        this.buttonSetPedalAdvanced = new Button[] { this.buttonSetPedal0Advanced, this.buttonSetPedal1Advanced, this.buttonSetPedal2Advanced, this.buttonSetPedal3Advanced, this.buttonSetPedal4Advanced };
+        this.WritePedalToolStripMenuItem = new ToolStripMenuItem[] { this.WritePedal0ToolStripMenuItem, this.WritePedal1ToolStripMenuItem, this.WritePedal2ToolStripMenuItem, this.WritePedal3ToolStripMenuItem, this.WritePedal4ToolStripMenuItem };
+        this.SettingsPedalToolStripMenuItem = new ToolStripMenuItem[] { this.SettingsPedal0ToolStripMenuItem, this.SettingsPedal1ToolStripMenuItem, this.SettingsPedal2ToolStripMenuItem, this.SettingsPedal3ToolStripMenuItem, this.SettingsPedal4ToolStripMenuItem };
+        this.buttonSet = new Button[] { this.buttonSet1, this.buttonSet2, this.buttonSet3, this.buttonSet4, this.buttonSet5 };
+
+        // 未接続の状態にする
+        this.InitializeControls();
+
+        this.richtextboxMessage.Text = "フットスイッチをパソコンのUSBポートに接続して、[Find FootSwitch(es)]ボタンをクリックして下さい。" + "\r\n" + "フットスイッチなしで機能を試すときは、[Settings]メニューの[Try Functions without Connection]を選んで下さい。";
+        this.WriteLog("formMain was loaded.");
+    }
+
+    /// <summary>
+    /// Stops the timer, closes the setting forms, ends a try and puts the form in its
+    /// disconnected state.
+    /// </summary>
+    private void Disconnect()
+    {
+        this.timerCheckPedal.Enabled = false;
+        this.CloseSettingForms();
+        this.InitializeControls();
+        TryingFunctions = false;
+        usb_io.DevicePath = null;
+    }
+
+    private void buttonFind_Click(object sender, EventArgs e)
+    {
+        string[] DevicePaths;
+
+        // 試用中なら、試用を終える
+        this.Disconnect();
+        this.listboxFootSwitches.Items.Clear();
+
+        DevicePaths = usb_io.FindFootSwitches();
+        this.WriteLog(DevicePaths.Length.ToString() + " FootSwitch(es) found.");
+        if (DevicePaths.Length == 0)
+        {
+            this.richtextboxMessage.Text = "フットスイッチが見つかりませんでした。" + "\r\n" + "フットスイッチがパソコンのUSBポートに接続されているか確かめて、もう一度[Find FootSwitch(es)]ボタンをクリックして下さい。";
+            return;
+        }
+
+        this.listboxFootSwitches.Items.AddRange(DevicePaths);
+        this.listboxFootSwitches.Enabled = true;
+        this.richtextboxMessage.Text = DevicePaths.Length.ToString() + "台のフットスイッチが見つかりました。" + "\r\n" + "設定するフットスイッチを一覧から選んで下さい。";
+    }
+
+    private void listboxFootSwitches_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        byte[] Reply;
+
+        // 一覧を消したときは何もしない
+        if (this.listboxFootSwitches.SelectedIndex == -1)
+            return;
+
+        // 前に接続していたフットスイッチの設定画面を閉じる
+        this.Disconnect();
+        this.listboxFootSwitches.Enabled = true;
+
+        usb_io.DevicePath = (string)this.listboxFootSwitches.SelectedItem;
+        Reply = usb_io.OnCommand(usb_io.CommandReadInformation, 0, 0, null);
+        if (Reply != null)
+        {
+            this.NumberOfPedals = Math.Min((int)Reply[1], 5);
+            this.labelFirmwareVersion.Text = "Firmware Version: " + Reply[2].ToString() + "." + Reply[3].ToString();
+        }
+        if (Reply == null || !this.ReadActiveSet(Reply[4]))
+        {
+            usb_io.DevicePath = null;
+            this.richtextboxMessage.Text = "フットスイッチに接続できませんでした。" + "\r\n" + "もう一度[Find FootSwitch(es)]ボタンをクリックして下さい。";
+            return;
+        }
+        this.WriteLog("Connected to " + usb_io.DevicePath + ".");
+
+        this.ShowConnectedControls();
+        this.richtextboxMessage.Text = "フットスイッチに接続しました。" + "\r\n" + "ペダルの下のボタンで、ペダルの設定を変えることができます。";
+        this.timerCheckPedal.Enabled = true;
+    }
+
+    /// <summary>
+    /// Enables the controls of the pedals that the unit has, with the five-pedal layout for more
+    /// than three pedals, and the Set buttons and the Settings menu items.
+    /// </summary>
+    private void ShowConnectedControls()
+    {
+        if (this.NumberOfPedals > 3)
+            this.ShowFivePedalLayout();
+
+        for (int i = 0; i < this.NumberOfPedals; i++)
+        {
+            this.labelPedalName[i].Enabled = true;
+            this.labelPedalName[i].Text = Module1.GetPedalName(i);
+            this.textboxPedalContents[i].Enabled = true;
+            this.buttonSetPedalStandard[i].Enabled = true;
+            this.buttonSetPedalStandard[i].Text = "標準設定...";
+            this.buttonSetPedalAdvanced[i].Enabled = true;
+            this.buttonSetPedalAdvanced[i].Text = "拡張設定...";
+            this.WritePedalToolStripMenuItem[i].Enabled = true;
+            this.SettingsPedalToolStripMenuItem[i].Enabled = true;
+        }
+        foreach (Button SetButton in this.buttonSet)
+            SetButton.Enabled = true;
+        this.labelFirmwareVersion.Enabled = true;
+        this.ReadSettingsToolStripMenuItem.Enabled = true;
+        this.SaveSettingsToolStripMenuItem.Enabled = true;
+        this.InitialSettingsToolStripMenuItem.Enabled = true;
+    }
+
+    /// <summary>
+    /// Undoes the three-pedal layout of InitializeControls, back to what InitializeComponent draws.
+    /// </summary>
+    private void ShowFivePedalLayout()
+    {
+        this.ClientSize = new System.Drawing.Size(1130, this.ClientSize.Height);
+        this.labelPedal3Name.Visible = true;
+        this.labelPedal4Name.Visible = true;
+        this.textboxPedal3Contents.Visible = true;
+        this.textboxPedal4Contents.Visible = true;
+        this.buttonSetPedal3Standard.Visible = true;
+        this.buttonSetPedal4Standard.Visible = true;
+        this.buttonSetPedal3Advanced.Visible = true;
+        this.buttonSetPedal4Advanced.Visible = true;
+        this.richtextboxMessage.Left = 240;
+        this.buttonFind.Left = 665;
+        this.listboxFootSwitches.Left = 665;
+        this.labelPedal0Name.Left = 465;
+        this.labelPedal1Name.Left = 240;
+        this.labelPedal2Name.Left = 690;
+        this.textboxPedal0Contents.Left = 465;
+        this.textboxPedal1Contents.Left = 240;
+        this.textboxPedal2Contents.Left = 690;
+        this.buttonSetPedal0Standard.Left = 465;
+        this.buttonSetPedal1Standard.Left = 240;
+        this.buttonSetPedal2Standard.Left = 690;
+        this.buttonSetPedal0Advanced.Left = 470;
+        this.buttonSetPedal1Advanced.Left = 245;
+        this.buttonSetPedal2Advanced.Left = 695;
+        this.labelFirmwareVersion.Left = 270;
+        this.buttonSet1.Left = 500;
+        this.buttonSet2.Left = 575;
+        this.buttonSet3.Left = 650;
+        this.buttonSet4.Left = 725;
+        this.buttonSet5.Left = 800;
+        this.WritePedal1ToolStripMenuItem.Text = "Write Settings to Pedal 2(&2)...";
+        this.WritePedal2ToolStripMenuItem.Text = "Write Settings to Pedal 3(&3)...";
+        this.WritePedal3ToolStripMenuItem.Visible = true;
+        this.WritePedal4ToolStripMenuItem.Visible = true;
+        this.SettingsPedal1ToolStripMenuItem.Text = "Settings of Pedal 2(&2)...";
+        this.SettingsPedal2ToolStripMenuItem.Text = "Settings of Pedal 3(&3)...";
+        this.SettingsPedal3ToolStripMenuItem.Visible = true;
+        this.SettingsPedal4ToolStripMenuItem.Visible = true;
+    }
+
+    /// <summary>
+    /// Reads the settings of the set's pedals into Module1 (from the unit, or from the memory of
+    /// the try), marks the set's button and shows the settings. False when the unit did not
+    /// answer.
+    /// </summary>
+    private bool ReadActiveSet(int SetNo)
+    {
+        byte[][] Settings = Module1.NewSettings();
+
+        if (SetNo < 1 || SetNo > 5)
+            return false;
+        if (TryingFunctions)
+            Settings = this.TrySets[SetNo - 1];
+        else
+        {
+            for (int i = 0; i < this.NumberOfPedals; i++)
+            {
+                Settings[i] = usb_io.ReadSetting(SetNo, i);
+                if (Settings[i] == null)
+                    return false;
+            }
+        }
+        Module1.PedalSetting = Settings;
+        Module1.ActiveSet = SetNo;
+
+        for (int i = 0; i < 5; i++)
+            this.buttonSet[i].BackColor = (i + 1 == SetNo) ? Color.FromArgb(128, 255, 128) : SystemColors.Control;
+        this.ShowPedalContents();
+        return true;
+    }
+
+    private void ShowPedalContents()
+    {
+        for (int i = 0; i < this.NumberOfPedals; i++)
+            this.textboxPedalContents[i].Text = Module1.GetSettingText(Module1.PedalSetting[i]);
+    }
+
+    private void timerCheckPedal_Tick(object sender, EventArgs e)
+    {
+        byte[] Reply;
+
+        if (this.TimerIsProhibited || TryingFunctions)
+            return;
+
+        Reply = usb_io.OnCommand(usb_io.CommandReadHeldPedals, 0, 0, null);
+        if (Reply == null)
+        {
+            // フットスイッチが取り外された
+            this.WriteLog("FootSwitch " + usb_io.DevicePath + " was removed.");
+            this.Disconnect();
+            this.listboxFootSwitches.Items.Clear();
+            this.richtextboxMessage.Text = "フットスイッチが取り外されました。" + "\r\n" + "もう一度接続して、[Find FootSwitch(es)]ボタンをクリックして下さい。";
+            return;
+        }
+
+        // 踏まれているペダルに色を付け、離されたら元に戻す
+        for (int i = 0; i < this.NumberOfPedals; i++)
+        {
+            bool Held = (Reply[1] & (1 << i)) != 0;
+
+            foreach (Control PedalControl in new Control[] { this.labelPedalName[i], this.textboxPedalContents[i], this.buttonSetPedalStandard[i], this.buttonSetPedalAdvanced[i] })
+            {
+                if (Held)
+                    PedalControl.BackColor = HeldPedalColor;
+                else if (PedalControl.BackColor == HeldPedalColor)
+                {
+                    PedalControl.ResetBackColor();
+                    if (PedalControl is Button)
+                        ((Button)PedalControl).UseVisualStyleBackColor = true;
+                }
+            }
+        }
+    }
+
+    private void buttonSet_Click(object sender, EventArgs e)
+    {
+        int SetNo = Array.IndexOf(this.buttonSet, sender) + 1;
+
+        this.CloseSettingForms();
+        if ((!TryingFunctions && usb_io.OnCommand(usb_io.CommandSetActiveSet, SetNo, 0, null) == null) || !this.ReadActiveSet(SetNo))
+        {
+            this.richtextboxMessage.Text = "Set " + SetNo.ToString() + " に切り替えることができませんでした。";
+            return;
+        }
+        this.WriteLog("Set " + SetNo.ToString() + " was activated.");
+        this.richtextboxMessage.Text = "Set " + SetNo.ToString() + " に切り替えました。";
+    }
+
+    private void buttonSetPedalStandard_Click(object sender, EventArgs e)
+    {
+        int PedalNo = Array.IndexOf(this.buttonSetPedalStandard, sender);
+        formStandardSettingC StandardSetting = this.GetStandardSetting(PedalNo);
+
+        Module1.SelectedPedalNo = PedalNo;
+        if (StandardSetting == null)
+        {
+            StandardSetting = new formStandardSettingC();
+            StandardSetting.FormClosed += (s, ev) => { this.SetStandardSetting(PedalNo, null); this.ShowPedalContents(); };
+            this.SetStandardSetting(PedalNo, StandardSetting);
+        }
+        StandardSetting.Show();
+        StandardSetting.Activate();
+    }
+
+    private void buttonSetPedalAdvanced_Click(object sender, EventArgs e)
+    {
+        int PedalNo = Array.IndexOf(this.buttonSetPedalAdvanced, sender);
+        formAdvancedSettingC AdvancedSetting = this.GetAdvancedSetting(PedalNo);
+
+        Module1.SelectedPedalNo = PedalNo;
+        if (AdvancedSetting == null)
+        {
+            AdvancedSetting = new formAdvancedSettingC();
+            AdvancedSetting.FormClosed += (s, ev) => this.SetAdvancedSetting(PedalNo, null);
+            AdvancedSetting.VisibleChanged += (s, ev) => this.ShowPedalContents();
+            this.SetAdvancedSetting(PedalNo, AdvancedSetting);
+        }
+        AdvancedSetting.Show();
+        AdvancedSetting.Activate();
+    }
+
+    // ペダルの標準設定画面 (立っていなければ null)
+    private formStandardSettingC GetStandardSetting(int PedalNo)
+    {
+        switch (PedalNo)
+        {
+            case 0: return this.StandardSettingExisting0 ? this.formStandardSetting0 : null;
+            case 1: return this.StandardSettingExisting1 ? this.formStandardSetting1 : null;
+            case 2: return this.StandardSettingExisting2 ? this.formStandardSetting2 : null;
+            case 3: return this.StandardSettingExisting3 ? this.formStandardSetting3 : null;
+            default: return this.StandardSettingExisting4 ? this.formStandardSetting4 : null;
+        }
+    }
+
+    private void SetStandardSetting(int PedalNo, formStandardSettingC StandardSetting)
+    {
+        switch (PedalNo)
+        {
+            case 0: this.formStandardSetting0 = StandardSetting; this.StandardSettingExisting0 = StandardSetting != null; break;
+            case 1: this.formStandardSetting1 = StandardSetting; this.StandardSettingExisting1 = StandardSetting != null; break;
+            case 2: this.formStandardSetting2 = StandardSetting; this.StandardSettingExisting2 = StandardSetting != null; break;
+            case 3: this.formStandardSetting3 = StandardSetting; this.StandardSettingExisting3 = StandardSetting != null; break;
+            default: this.formStandardSetting4 = StandardSetting; this.StandardSettingExisting4 = StandardSetting != null; break;
+        }
+    }
+
+    // ペダルの拡張設定画面 (立っていなければ null)
+    private formAdvancedSettingC GetAdvancedSetting(int PedalNo)
+    {
+        switch (PedalNo)
+        {
+            case 0: return Module1.AdvancedSettingExisting0 ? this.formAdvancedSetting0 : null;
+            case 1: return Module1.AdvancedSettingExisting1 ? this.formAdvancedSetting1 : null;
+            case 2: return Module1.AdvancedSettingExisting2 ? this.formAdvancedSetting2 : null;
+            case 3: return Module1.AdvancedSettingExisting3 ? this.formAdvancedSetting3 : null;
+            default: return Module1.AdvancedSettingExisting4 ? this.formAdvancedSetting4 : null;
+        }
+    }
+
+    private void SetAdvancedSetting(int PedalNo, formAdvancedSettingC AdvancedSetting)
+    {
+        switch (PedalNo)
+        {
+            case 0: this.formAdvancedSetting0 = AdvancedSetting; Module1.AdvancedSettingExisting0 = AdvancedSetting != null; break;
+            case 1: this.formAdvancedSetting1 = AdvancedSetting; Module1.AdvancedSettingExisting1 = AdvancedSetting != null; break;
+            case 2: this.formAdvancedSetting2 = AdvancedSetting; Module1.AdvancedSettingExisting2 = AdvancedSetting != null; break;
+            case 3: this.formAdvancedSetting3 = AdvancedSetting; Module1.AdvancedSettingExisting3 = AdvancedSetting != null; break;
+            default: this.formAdvancedSetting4 = AdvancedSetting; Module1.AdvancedSettingExisting4 = AdvancedSetting != null; break;
+        }
+    }
+
+    /// <summary>
+    /// Save Settings to File > Settings of Pedal N: the pedal's setting of the active set.
+    /// </summary>
+    private void OnPedalToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        int PedalNo = Array.IndexOf(this.SettingsPedalToolStripMenuItem, sender);
+
+        this.saveFileDialog1.Filter = "設定ファイル (*.txt)|*.txt|すべてのファイル (*.*)|*.*";
+        this.saveFileDialog1.FileName = Module1.GetPedalName(PedalNo) + ".txt";
+        this.TimerIsProhibited = true;
+        try
+        {
+            if (this.saveFileDialog1.ShowDialog() != DialogResult.OK)
+                return;
+            Module1.WriteSettingFile(this.saveFileDialog1.FileName, Module1.PedalSetting[PedalNo]);
+        }
+        finally
+        {
+            this.TimerIsProhibited = false;
+        }
+        this.WriteLog("Settings of Pedal " + PedalNo.ToString() + " were saved.");
+        this.richtextboxMessage.Text = Module1.GetPedalName(PedalNo) + "の設定を、ファイル「" + this.saveFileDialog1.FileName + "」に保存しました。";
+    }
+
+    /// <summary>
+    /// Read Settings from File > Write Settings to Pedal N: the file's setting is shown in pedal
+    /// N's advanced setting form, whose Write button writes it.
+    /// </summary>
+    private void SetPedalToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        int PedalNo = Array.IndexOf(this.WritePedalToolStripMenuItem, sender);
+        byte[] Setting;
+
+        this.openFileDialog1.Filter = "設定ファイル (*.txt)|*.txt|すべてのファイル (*.*)|*.*";
+        this.openFileDialog1.FileName = "";
+        this.TimerIsProhibited = true;
+        try
+        {
+            if (this.openFileDialog1.ShowDialog() != DialogResult.OK)
+                return;
+            Setting = Module1.ReadSettingFile(this.openFileDialog1.FileName);
+            if (Setting == null)
+            {
+                MessageBox.Show("ファイル「" + this.openFileDialog1.FileName + "」は、フットスイッチの設定ファイルではありません。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+        }
+        finally
+        {
+            this.TimerIsProhibited = false;
+        }
+
+        Module1.TextFileSetting = Setting;
+        Module1.SettingByTextFile = true;
+        Module1.SelectedPedalNo = PedalNo;
+        // 隠れている拡張設定画面は閉じて、ファイルの設定で開き直す
+        if (this.GetAdvancedSetting(PedalNo) != null)
+            this.GetAdvancedSetting(PedalNo).Close();
+        this.buttonSetPedalAdvanced_Click(this.buttonSetPedalAdvanced[PedalNo], EventArgs.Empty);
+    }
+
+    /// <summary>
+    /// Writes each pedal's initial setting into every set and shows the active set.
+    /// </summary>
+    private void InitialSettingsToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        this.CloseSettingForms();
+        for (int SetNo = 1; SetNo <= 5; SetNo++)
+        {
+            for (int i = 0; i < this.NumberOfPedals; i++)
+            {
+                if (TryingFunctions)
+                    this.TrySets[SetNo - 1][i] = Module1.InitialSetting(i);
+                else if (!usb_io.WriteSetting(SetNo, i, Module1.InitialSetting(i)))
+                {
+                    this.richtextboxMessage.Text = "初期設定に戻すことができませんでした。";
+                    return;
+                }
+            }
+        }
+        this.ReadActiveSet(Module1.ActiveSet);
+        this.WriteLog("Initial settings were restored.");
+        this.richtextboxMessage.Text = "すべてのセットのペダルを、初期設定に戻しました。";
+    }
+
+    /// <summary>
+    /// Without a unit: five pedals with their initial settings in memory, every operation allowed
+    /// on that memory. Find FootSwitch(es) ends the try.
+    /// </summary>
+    private void TryFunctionsToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        this.Disconnect();
+        this.listboxFootSwitches.Items.Clear();
+        TryingFunctions = true;
+        this.NumberOfPedals = 5;
+        this.TrySets = new byte[5][][];
+        for (int SetNo = 0; SetNo < 5; SetNo++)
+        {
+            this.TrySets[SetNo] = Module1.NewSettings();
+            for (int i = 0; i < 5; i++)
+                this.TrySets[SetNo][i] = Module1.InitialSetting(i);
+        }
+        this.ReadActiveSet(1);
+        this.ShowConnectedControls();
+        this.WriteLog("Trying functions without connection.");
+        this.richtextboxMessage.Text = "フットスイッチなしで機能を試しています。設定はフットスイッチには書き込まれません。" + "\r\n" + "試用を終えるときは、[Find FootSwitch(es)]ボタンをクリックして下さい。";
     }
 }

@@ -19,6 +19,8 @@ using System.Runtime.ExceptionServices;
 		private System.Boolean M_buttonWriteToFootSwitch_Enabled;
 		private System.Boolean WithinStandard;
 		private System.Int32[] IndexToUsageID;
+		// この画面で設定するペダルの番号
+		private System.Int32 PedalNo;
 
 		private System.ComponentModel.Container components = null;
 
@@ -554,6 +556,118 @@ using System.Runtime.ExceptionServices;
 				break;
 			}
 			GC.KeepAlive(this);
+		}
+
+
+		/// <summary>
+		/// Fills the key list with the keys of an ordinary keyboard and shows the pedal's setting
+		/// on its tab when this form can show it; otherwise nothing is selected.
+		/// </summary>
+		private void formStandardSettingC_Load(System.Object sender, System.EventArgs e)
+		{
+			System.Byte[] Setting;
+			System.Int32 KeyIndex;
+
+			this.PedalNo = Module1.SelectedPedalNo;
+			this.Text = Module1.GetPedalName(this.PedalNo) + " 標準設定";
+
+			// 普通のキーボードのキー: UsageID 4 ～ 101 と、日本語キーボードの 135 ～ 139
+			this.IndexToUsageID = new System.Int32[103];
+			for (System.Int32 i = 0; i < 103; i++)
+			{
+				this.IndexToUsageID[i] = (i < 98) ? 4 + i : 37 + i;
+				this.listboxKeys.Items.Add(Module1.GetKeyName(this.IndexToUsageID[i]));
+			}
+
+			Setting = Module1.PedalSetting[this.PedalNo];
+			KeyIndex = System.Array.IndexOf(this.IndexToUsageID, (System.Int32)Setting[2]);
+			if (Setting[0] == Module1.ModeKeyOutput)
+			{
+				// 左のモディファイアだけで、一覧にあるキー (またはモディファイアだけ)
+				this.WithinStandard = (Setting[1] & 0xF0) == 0 && (KeyIndex != -1 || (Setting[2] == 0 && Setting[1] != 0));
+			}
+			else if (Setting[0] == Module1.ModeClick)
+			{
+				// 左、右、中ボタンのクリックか、(左ボタンの) ダブルクリック
+				this.WithinStandard = (Setting[2] == 1 || ((Setting[2] == 2 || Setting[2] == 4) && Setting[3] == 0));
+			}
+			else
+			{
+				this.WithinStandard = false;
+			}
+			this.WriteLog("Standard setting for Pedal " + this.PedalNo.ToString() + " was opened.");
+			if (this.WithinStandard == false)
+				return;
+
+			if (Setting[0] == Module1.ModeKeyOutput)
+			{
+				this.tabcontrolOutputMode.SelectedIndex = 0;
+				if (Setting[1] == 0)
+					this.radiobuttonWithoutModifiers.Checked = true;
+				else if (Setting[2] == 0)
+					this.radiobuttonOnlyModifiers.Checked = true;
+				else
+					this.radiobuttonWithModifiers.Checked = true;
+				this.checkboxCtrl.Checked = (Setting[1] & 1) != 0;
+				this.checkboxShift.Checked = (Setting[1] & 2) != 0;
+				this.checkboxAlt.Checked = (Setting[1] & 4) != 0;
+				this.checkboxWindowsKey.Checked = (Setting[1] & 8) != 0;
+				this.listboxKeys.SelectedIndex = KeyIndex;
+			}
+			else
+			{
+				this.tabcontrolOutputMode.SelectedIndex = 1;
+				if (Setting[3] != 0)
+					this.radiobuttonDoubleClick.Checked = true;
+				else if (Setting[2] == 2)
+					this.radiobuttonRightClick.Checked = true;
+				else if (Setting[2] == 4)
+					this.radiobuttonMiddleClick.Checked = true;
+				else
+					this.radiobuttonLeftClick.Checked = true;
+			}
+			this.Change_buttonWriteToFootSwitch_Enabled();
+		}
+
+
+		/// <summary>
+		/// Turns the shown tab into a pedal setting: a key output with left modifiers, or a click
+		/// of the left, right or middle button or a left double click.
+		/// </summary>
+		private void buttonWriteToFootSwitch_Click(System.Object sender, System.EventArgs e)
+		{
+			System.Byte[] Setting = new System.Byte[Module1.SettingLength];
+
+			if (this.tabcontrolOutputMode.SelectedIndex == 0)
+			{
+				Setting[0] = Module1.ModeKeyOutput;
+				if (this.radiobuttonWithoutModifiers.Checked == false)
+				{
+					// Ctrl, Shift, Alt, Windows Key は左のモディファイア
+					Setting[1] = (System.Byte)((this.checkboxCtrl.Checked ? 1 : 0) | (this.checkboxShift.Checked ? 2 : 0) | (this.checkboxAlt.Checked ? 4 : 0) | (this.checkboxWindowsKey.Checked ? 8 : 0));
+				}
+				if (this.radiobuttonOnlyModifiers.Checked == false)
+				{
+					Setting[2] = (System.Byte)this.IndexToUsageID[this.listboxKeys.SelectedIndex];
+				}
+			}
+			else
+			{
+				Setting[0] = Module1.ModeClick;
+				Setting[2] = (System.Byte)(this.radiobuttonRightClick.Checked ? 2 : this.radiobuttonMiddleClick.Checked ? 4 : 1);
+				Setting[3] = (System.Byte)(this.radiobuttonDoubleClick.Checked ? 1 : 0);
+				Setting[4] = 15;
+				Setting[5] = 15;
+			}
+
+			if (Module1.WritePedalSetting(this.PedalNo, Setting) == false)
+			{
+				System.Windows.Forms.MessageBox.Show("フットスイッチに書き込むことができませんでした。", "ELNEBEX FootSwitch", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+				return;
+			}
+			this.WriteLog("Standard setting for Pedal " + this.PedalNo.ToString() + " was written.");
+
+			this.Close();
 		}
 
 
