@@ -1062,6 +1062,8 @@ public partial class formMain : Form
         this.timerCheckPedal.Enabled = false;
         this.CloseSettingForms();
         this.InitializeControls();
+        foreach (Button SetButton in this.buttonSet)
+            SetButton.BackColor = SystemColors.Control;
         TryingFunctions = false;
         usb_io.DevicePath = null;
     }

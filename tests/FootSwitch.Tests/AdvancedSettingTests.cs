@@ -91,6 +91,11 @@ public class AdvancedSettingTests
         Ui.Click(Main, "buttonSetPedalAdvanced_Click", Ui.Get<Button>(Main, "buttonSetPedal2Advanced"));
         Assert.Same(Advanced, Ui.Get<formAdvancedSettingC>(Main, "formAdvancedSetting2"));
         Assert.True(Ui.Get<CheckBox>(Advanced, "KO_checkboxRightShift").Checked);
+
+        // 隠れている画面も、閉じればなくなる
+        Ui.Click(Advanced, "buttonCancel_Click", null);
+        Ui.Call(Main, "CloseSettingForms");
+        Assert.False(Module1.AdvancedSettingExisting2);
         Main.Close();
     }
 }
