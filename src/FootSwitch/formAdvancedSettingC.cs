@@ -3,854 +3,854 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
-public partial class formAdvancedSettingC : Form
-{
-    /// <summary>
-    /// The slider holds 1000*log10 of the acceleration index, which gives fine steps at small
-    /// indexes and coarse steps at large ones. The numeric box and the text box are kept in
-    /// step with it.
-    /// </summary>
-    private void CC_hscrollbarThousandLogAccelerationIndex_Scroll(object sender, ScrollEventArgs e)
+    public partial class formAdvancedSettingC : Form
     {
-        ushort num;
-        double num2;
-        double num3;
-        decimal value;
-        int thousandLog;
-
-        CC_hscrollbarThousandLogAccelerationIndex.Value = e.NewValue;
-        num2 = thousandLog = CC_hscrollbarThousandLogAccelerationIndex.Value;
-        CC_textboxThousandLogAccelerationIndex.Text = thousandLog.ToString();
-        num3 = num2;
-        // Converts the slider's thousandths-of-a-decade value back to an index. For example,
-        // 1500 gives 10^1.5 = 31.62, which truncates to 31. The result is masked to 16 bits so
-        // the ushort cast keeps only the low part.
-        num = (ushort)((uint)Math.Pow(10.0, num2 / 1000.0) & 65535u);
-        num2 = num;
-        // Rounds to whichever integer lies nearer on the log scale, not the linear one. For
-        // 1500, log10(31)*1000 = 1491.36 is 8.64 away and log10(32)*1000 = 1505.15 is 5.15
-        // away, so 32 is chosen.
-        if (num3 - Math.Log10(num2) * 1000.0 < Math.Log10(num2 + 1.0) * 1000.0 - num3)
-            CC_AccelerationIndex = (ushort)num;
-        else
-            CC_AccelerationIndex = (ushort)(num + 1);
-
-        value = ((int)CC_AccelerationIndex);
-        // Setting Value raises ValueChanged whenever the value differs. That handler then
-        // snaps the slider to the rounded log of the chosen index, so 1500 becomes 1505.
-        CC_numericupdownAccelerationIndex.Value = value;
-
-        GC.KeepAlive(this);
-    }
-
-    /// <summary>
-    /// Treats the numeric box as the source of truth: it stores the index, then derives the
-    /// slider and text from it.
-    /// </summary>
-    private void CC_numericupdownAccelerationIndex_ValueChanged(object sender, EventArgs e)
-    {
-        ushort num;
-        int thousandLog;
-
-        num = (ushort)CC_numericupdownAccelerationIndex.Value;
-        CC_AccelerationIndex = num;
-        // Adding 0.5 before the int cast rounds to the nearest thousandth. For index 32,
-        // 1505.15 + 0.5 truncates to 1505.
-        CC_hscrollbarThousandLogAccelerationIndex.Value = (int)(Math.Log10(num) * 1000.0 + 0.5);
-        thousandLog = CC_hscrollbarThousandLogAccelerationIndex.Value;
-        CC_textboxThousandLogAccelerationIndex.Text = thousandLog.ToString();
-
-        GC.KeepAlive(this);
-    }
-
-    private void CC_radiobuttonRepeat_CheckedChanged(object sender, EventArgs e)
-    {
-        if (CC_radiobuttonUntilRelease.Checked)
-            CC_numericupdownNumberOfRepeats.Enabled = false;
-        else if (CC_radiobuttonSetNumber.Checked)
-            CC_numericupdownNumberOfRepeats.Enabled = true;
-
-        GC.KeepAlive(this);
-    }
-
-    /// <summary>
-    /// At least one of pushing and releasing must stay checked. Unchecking the last one
-    /// re-checks it, and that re-check enters this handler again through the first branch.
-    /// </summary>
-    private void OAC_checkboxPushing_CheckedChanged(object sender, EventArgs e)
-    {
-        if (OAC_checkboxPushing.Checked)
-            OAC_groupboxPushing.Enabled = true;
-        else if (OAC_checkboxReleasing.Checked)
-            OAC_groupboxPushing.Enabled = false;
-        else
-            OAC_checkboxPushing.Checked = true;
-
-        Change_OAC_buttonWriteToFootSwitch_Enabled();
-    }
-
-    /// <summary>
-    /// Same rule as for pushing: releasing is re-checked if it would leave neither phase
-    /// selected.
-    /// </summary>
-    private void OAC_checkboxReleasing_CheckedChanged(object sender, EventArgs e)
-    {
-        if (OAC_checkboxReleasing.Checked)
-            OAC_groupboxReleasing.Enabled = true;
-        else if (OAC_checkboxPushing.Checked)
-            OAC_groupboxReleasing.Enabled = false;
-        else
-            OAC_checkboxReleasing.Checked = true;
-
-        Change_OAC_buttonWriteToFootSwitch_Enabled();
-    }
-
-    private void OAC_listboxKeysPushing_SelectedIndexChanged(object sender, EventArgs e)
-    {
-        // List positions are zero-based, while the key numbers passed for explanation start at
-        // 1. No selection (-1) therefore passes 0.
-        OAC_textboxExplanationPushing.Text = Module1.GetKeyExplanation(OAC_listboxKeysPushing.SelectedIndex + 1);
-
-        GC.KeepAlive(this);
-    }
-
-    private void OAC_listboxKeysReleasing_SelectedIndexChanged(object sender, EventArgs e)
-    {
-        OAC_textboxExplanationReleasing.Text = Module1.GetKeyExplanation(OAC_listboxKeysReleasing.SelectedIndex + 1);
-
-        GC.KeepAlive(this);
-    }
-
-    private void OAC_radiobuttonWithoutWithOnlyModifiersPushing_CheckedChanged(object sender, EventArgs e)
-    {
-        if (OAC_radiobuttonWithoutModifiersPushing.Checked)
+        /// <summary>
+        /// The slider holds 1000*log10 of the acceleration index, which gives fine steps at small
+        /// indexes and coarse steps at large ones. The numeric box and the text box are kept in
+        /// step with it.
+        /// </summary>
+        private void CC_hscrollbarThousandLogAccelerationIndex_Scroll(object sender, ScrollEventArgs e)
         {
-            OAC_labelSelectKeyPushing.Enabled = true;
-            OAC_listboxKeysPushing.Enabled = true;
-            OAC_labelExplanationPushing.Enabled = true;
-            OAC_textboxExplanationPushing.Enabled = true;
-            OAC_checkboxLeftCtrlPushing.Enabled = false;
-            OAC_checkboxLeftShiftPushing.Enabled = false;
-            OAC_checkboxLeftAltPushing.Enabled = false;
-            OAC_checkboxLeftWindowsKeyPushing.Enabled = false;
-            OAC_checkboxRightCtrlPushing.Enabled = false;
-            OAC_checkboxRightShiftPushing.Enabled = false;
-            OAC_checkboxRightAltPushing.Enabled = false;
-            OAC_checkboxRightWindowsKeyPushing.Enabled = false;
-        }
-        else if (OAC_radiobuttonWithModifiersPushing.Checked)
-        {
-            OAC_labelSelectKeyPushing.Enabled = true;
-            OAC_listboxKeysPushing.Enabled = true;
-            OAC_labelExplanationPushing.Enabled = true;
-            OAC_textboxExplanationPushing.Enabled = true;
-            OAC_checkboxLeftCtrlPushing.Enabled = true;
-            OAC_checkboxLeftShiftPushing.Enabled = true;
-            OAC_checkboxLeftAltPushing.Enabled = true;
-            OAC_checkboxLeftWindowsKeyPushing.Enabled = true;
-            OAC_checkboxRightCtrlPushing.Enabled = true;
-            OAC_checkboxRightShiftPushing.Enabled = true;
-            OAC_checkboxRightAltPushing.Enabled = true;
-            OAC_checkboxRightWindowsKeyPushing.Enabled = true;
-        }
-        else if (OAC_radiobuttonOnlyModifiersPushing.Checked)
-        {
-            OAC_labelSelectKeyPushing.Enabled = false;
-            OAC_listboxKeysPushing.Enabled = false;
-            OAC_labelExplanationPushing.Enabled = false;
-            OAC_textboxExplanationPushing.Enabled = false;
-            OAC_checkboxLeftCtrlPushing.Enabled = true;
-            OAC_checkboxLeftShiftPushing.Enabled = true;
-            OAC_checkboxLeftAltPushing.Enabled = true;
-            OAC_checkboxLeftWindowsKeyPushing.Enabled = true;
-            OAC_checkboxRightCtrlPushing.Enabled = true;
-            OAC_checkboxRightShiftPushing.Enabled = true;
-            OAC_checkboxRightAltPushing.Enabled = true;
-            OAC_checkboxRightWindowsKeyPushing.Enabled = true;
-        }
+            ushort num;
+            double num2;
+            double num3;
+            decimal value;
+            int thousandLog;
 
-        Change_OAC_buttonWriteToFootSwitch_Enabled();
-    }
+            CC_hscrollbarThousandLogAccelerationIndex.Value = e.NewValue;
+            num2 = thousandLog = CC_hscrollbarThousandLogAccelerationIndex.Value;
+            CC_textboxThousandLogAccelerationIndex.Text = thousandLog.ToString();
+            num3 = num2;
+            // Converts the slider's thousandths-of-a-decade value back to an index. For example,
+            // 1500 gives 10^1.5 = 31.62, which truncates to 31. The result is masked to 16 bits so
+            // the ushort cast keeps only the low part.
+            num = (ushort)((uint)Math.Pow(10.0, num2 / 1000.0) & 65535u);
+            num2 = num;
+            // Rounds to whichever integer lies nearer on the log scale, not the linear one. For
+            // 1500, log10(31)*1000 = 1491.36 is 8.64 away and log10(32)*1000 = 1505.15 is 5.15
+            // away, so 32 is chosen.
+            if (num3 - Math.Log10(num2) * 1000.0 < Math.Log10(num2 + 1.0) * 1000.0 - num3)
+                CC_AccelerationIndex = (ushort)num;
+            else
+                CC_AccelerationIndex = (ushort)(num + 1);
 
-    private void OAC_radiobuttonWithoutWithOnlyModifiersReleasing_CheckedChanged(object sender, EventArgs e)
-    {
-        if (OAC_radiobuttonWithoutModifiersReleasing.Checked)
-        {
-            OAC_labelSelectKeyReleasing.Enabled = true;
-            OAC_listboxKeysReleasing.Enabled = true;
-            OAC_labelExplanationReleasing.Enabled = true;
-            OAC_textboxExplanationReleasing.Enabled = true;
-            OAC_checkboxLeftCtrlReleasing.Enabled = false;
-            OAC_checkboxLeftShiftReleasing.Enabled = false;
-            OAC_checkboxLeftAltReleasing.Enabled = false;
-            OAC_checkboxLeftWindowsKeyReleasing.Enabled = false;
-            OAC_checkboxRightCtrlReleasing.Enabled = false;
-            OAC_checkboxRightShiftReleasing.Enabled = false;
-            OAC_checkboxRightAltReleasing.Enabled = false;
-            OAC_checkboxRightWindowsKeyReleasing.Enabled = false;
-        }
-        else if (OAC_radiobuttonWithModifiersReleasing.Checked)
-        {
-            OAC_labelSelectKeyReleasing.Enabled = true;
-            OAC_listboxKeysReleasing.Enabled = true;
-            OAC_labelExplanationReleasing.Enabled = true;
-            OAC_textboxExplanationReleasing.Enabled = true;
-            OAC_checkboxLeftCtrlReleasing.Enabled = true;
-            OAC_checkboxLeftShiftReleasing.Enabled = true;
-            OAC_checkboxLeftAltReleasing.Enabled = true;
-            OAC_checkboxLeftWindowsKeyReleasing.Enabled = true;
-            OAC_checkboxRightCtrlReleasing.Enabled = true;
-            OAC_checkboxRightShiftReleasing.Enabled = true;
-            OAC_checkboxRightAltReleasing.Enabled = true;
-            OAC_checkboxRightWindowsKeyReleasing.Enabled = true;
-        }
-        else if (OAC_radiobuttonOnlyModifiersReleasing.Checked)
-        {
-            OAC_labelSelectKeyReleasing.Enabled = false;
-            OAC_listboxKeysReleasing.Enabled = false;
-            OAC_labelExplanationReleasing.Enabled = false;
-            OAC_textboxExplanationReleasing.Enabled = false;
-            OAC_checkboxLeftCtrlReleasing.Enabled = true;
-            OAC_checkboxLeftShiftReleasing.Enabled = true;
-            OAC_checkboxLeftAltReleasing.Enabled = true;
-            OAC_checkboxLeftWindowsKeyReleasing.Enabled = true;
-            OAC_checkboxRightCtrlReleasing.Enabled = true;
-            OAC_checkboxRightShiftReleasing.Enabled = true;
-            OAC_checkboxRightAltReleasing.Enabled = true;
-            OAC_checkboxRightWindowsKeyReleasing.Enabled = true;
-        }
+            value = ((int)CC_AccelerationIndex);
+            // Setting Value raises ValueChanged whenever the value differs. That handler then
+            // snaps the slider to the rounded log of the chosen index, so 1500 becomes 1505.
+            CC_numericupdownAccelerationIndex.Value = value;
 
-        Change_OAC_buttonWriteToFootSwitch_Enabled();
-    }
-
-    private void OAC_checkboxModifiers_CheckedChanged(object sender, EventArgs e)
-        => Change_OAC_buttonWriteToFootSwitch_Enabled();
-
-    /// <summary>
-    /// The write button is enabled only when every checked phase that uses the "with modifiers"
-    /// or "only modifiers" mode has at least one modifier ticked. A phase that is unchecked is
-    /// never counted, whatever its modifiers are.
-    /// </summary>
-    private void Change_OAC_buttonWriteToFootSwitch_Enabled()
-    {
-        bool ok_releasemod;
-        bool ok_pushmod;
-
-        if (OAC_radiobuttonWithoutModifiersPushing.Checked)
-            ok_pushmod = true;
-        else if (OAC_checkboxLeftCtrlPushing.Checked == false && OAC_checkboxLeftShiftPushing.Checked == false && OAC_checkboxLeftAltPushing.Checked == false && OAC_checkboxLeftWindowsKeyPushing.Checked == false && OAC_checkboxRightCtrlPushing.Checked == false && OAC_checkboxRightShiftPushing.Checked == false && OAC_checkboxRightAltPushing.Checked == false && OAC_checkboxRightWindowsKeyPushing.Checked == false)
-            ok_pushmod = false;
-        else
-            ok_pushmod = true;
-
-        if (OAC_radiobuttonWithoutModifiersReleasing.Checked == true)
-            ok_releasemod = true;
-        else if (OAC_checkboxLeftCtrlReleasing.Checked == false && OAC_checkboxLeftShiftReleasing.Checked == false && OAC_checkboxLeftAltReleasing.Checked == false && OAC_checkboxLeftWindowsKeyReleasing.Checked == false && OAC_checkboxRightCtrlReleasing.Checked == false && OAC_checkboxRightShiftReleasing.Checked == false && OAC_checkboxRightAltReleasing.Checked == false && OAC_checkboxRightWindowsKeyReleasing.Checked == false)
-            ok_releasemod = false;
-        else
-            ok_releasemod = true;
-
-        if ((ok_pushmod == false && OAC_checkboxPushing.Checked == true) || (ok_releasemod == false && OAC_checkboxReleasing.Checked == true))
-        {
-            buttonWriteToFootSwitch.Enabled = false;
-            // The flag mirrors the button state so that other code can read it without
-            // touching the control.
-            OAC_buttonWriteToFootSwitch_Enabled = false;
-        }
-        else
-        {
-            buttonWriteToFootSwitch.Enabled = true;
-            OAC_buttonWriteToFootSwitch_Enabled = true;
-        }
-    }
-
-    /// <summary>
-    /// MSO_Changing is true while MSO_SetControls is repopulating the controls. The guard stops
-    /// the events raised by that repopulation from writing back into the data.
-    /// </summary>
-    private void MSO_listboxOutput_SelectedIndexChanged(object sender, EventArgs e)
-    {
-        if (MSO_Changing == false)
-        {
-            // Clearing the list raises this event with -1. The old selection is kept in that
-            // case so that the index stays valid.
-            if (MSO_listboxOutput.SelectedIndex != -1)
-                MSO_SelectedOutput = MSO_listboxOutput.SelectedIndex;
-            MSO_SetControls();
-        }
-    }
-
-    /// <summary>
-    /// Appends one output. Each row of MSO_KeyData holds the modifier bitmask in column 0 and
-    /// up to six key codes in columns 1 to 6. Only columns up to MSO_NumberOfKeys are
-    /// meaningful.
-    /// </summary>
-    private void MSO_buttonAdd_Click(object sender, EventArgs e)
-    {
-        int num;
-        byte num2;
-
-        int newNumberOfOutput = MSO_NumberOfOutput + 1;
-        MSO_NumberOfOutput = newNumberOfOutput;
-        MSO_KeyData[newNumberOfOutput - 1, 0] = 0;
-        MSO_KeyData[MSO_NumberOfOutput - 1, 1] = MSO_NewOutputCharacter;
-        // The default first key of a new output cycles through 4 to 29. After 29 it wraps back
-        // to 4, so consecutive new outputs get different defaults.
-        num2 = (byte)(MSO_NewOutputCharacter + (byte)1);
-        MSO_NewOutputCharacter = num2;
-        if ((uint)num2 > 29u)
-            MSO_NewOutputCharacter = 4;
-        num = 2;
-        do
-        {
-            MSO_KeyData[MSO_NumberOfOutput - 1, num] = 0;
-            num = num + 1;
-        }
-        while (num <= 6);
-        MSO_NumberOfKeysOriginal[MSO_NumberOfOutput - 1] = 1;
-        MSO_NumberOfKeys[MSO_NumberOfOutput - 1] = 1;
-        MSO_SelectedKey[MSO_NumberOfOutput - 1] = 1;
-        MSO_SetControls();
-    }
-
-    /// <summary>
-    /// Increments the count first, then shifts rows up by one from the end down to the selected
-    /// index. Walking from the top down keeps each row from being overwritten before it is
-    /// copied.
-    /// </summary>
-    private void MSO_buttonInsert_Click(object sender, EventArgs e)
-    {
-        int i;
-        int j;
-        int num;
-        byte num3;
-        int num2;
-
-        i = ++MSO_NumberOfOutput - 1;
-        if (MSO_listboxOutput.SelectedIndex < i)
-        {
-            do
-            {
-                j = 0;
-                do
-                {
-                    MSO_KeyData[i, j] = MSO_KeyData[i - 1, j];
-                    ++j;
-                }
-                while (j <= 6);
-                num2 = i - 1;
-                // The key count comes from the row being moved, and the original count is set
-                // equal to it. MSO_SelectedKey is not shifted here.
-                MSO_NumberOfKeysOriginal[i] = MSO_NumberOfKeys[num2];
-                MSO_NumberOfKeys[i] = MSO_NumberOfKeysOriginal[i];
-                i = num2;
-            }
-            while (MSO_listboxOutput.SelectedIndex < i);
-        }
-
-        // The selected index now names the freed slot, which is filled like a new output in
-        // MSO_buttonAdd_Click.
-        MSO_KeyData[MSO_listboxOutput.SelectedIndex, 0] = 0;
-        MSO_KeyData[MSO_listboxOutput.SelectedIndex, 1] = MSO_NewOutputCharacter;
-        num3 = (byte)(MSO_NewOutputCharacter + (byte)1);
-        MSO_NewOutputCharacter = num3;
-        if ((uint)num3 > 29u)
-            MSO_NewOutputCharacter = 4;
-        num = 2;
-
-        do
-        {
-            MSO_KeyData[MSO_listboxOutput.SelectedIndex, num] = 0;
-            num = num + 1;
-        }
-        while (num <= 6);
-        MSO_NumberOfKeysOriginal[MSO_listboxOutput.SelectedIndex] = 1;
-        MSO_NumberOfKeys[MSO_listboxOutput.SelectedIndex] = 1;
-        MSO_SelectedKey[MSO_listboxOutput.SelectedIndex] = 1;
-        MSO_SetControls();
-    }
-
-    /// <summary>
-    /// Shifts the rows above the deleted one down by one after decrementing the count. After
-    /// that, the old last row sits at index MSO_NumberOfOutput and is reset to a blank
-    /// single-key output.
-    /// </summary>
-    private void MSO_buttonDelete_Click(object sender, EventArgs e)
-    {
-        int i;
-        int num;
-        int num2;
-
-        i = MSO_listboxOutput.SelectedIndex;
-        if (i < --MSO_NumberOfOutput)
-        {
-            do
-            {
-                num = 0;
-                do
-                {
-                    MSO_KeyData[i, num] = MSO_KeyData[i + 1, num];
-                    ++num;
-                }
-                while (num <= 6);
-                num2 = i + 1;
-                MSO_NumberOfKeysOriginal[i] = MSO_NumberOfKeys[num2];
-                MSO_NumberOfKeys[i] = MSO_NumberOfKeysOriginal[i];
-                i = num2;
-            }
-            while (i < MSO_NumberOfOutput);
-        }
-
-        num = 0;
-        do
-        {
-            MSO_KeyData[MSO_NumberOfOutput, num] = 0;
-            num = num + 1;
-        }
-        while (num <= 6);
-        MSO_NumberOfKeysOriginal[MSO_NumberOfOutput] = 1;
-        MSO_NumberOfKeys[MSO_NumberOfOutput] = 1;
-        MSO_SelectedKey[MSO_NumberOfOutput] = 1;
-        num = MSO_NumberOfOutput;
-        // If the selection pointed at or past the removed tail, it is moved to the new last
-        // output. This keeps MSO_SelectedOutput inside 0..count-1 for MSO_SetControls.
-        if (num <= MSO_SelectedOutput)
-            MSO_SelectedOutput = num - 1;
-        MSO_SetControls();
-    }
-
-    private void MSO_numericupdownIntervalTime_ValueChanged(object sender, EventArgs e)
-    {
-        int value;
-        decimal decimalValue;
-
-        value = 0;
-        // The flag skips the warning exactly once, for the change raised while the form loads
-        // with zero. Later changes to zero show it.
-        if (MSO_IntervalTimeIsZeroWhenFormIsLoaded == true)
-            MSO_IntervalTimeIsZeroWhenFormIsLoaded = false;
-        else
-        {
-            decimalValue = (decimal)value;
-            if (MSO_numericupdownIntervalTime.Value == decimalValue)
-                MessageBox.Show("間の時間をゼロにすると、キー出力に変化がない場合はキーボードで対応するキーを押し続けたのと同じになり、出力頻度は下がります。\r\nキー出力に変化がある場合は出力頻度は高くなります。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             GC.KeepAlive(this);
         }
-    }
 
-    private void MSO_radiobuttonRepeat_CheckedChanged(object sender, EventArgs e)
-    {
-        if (MSO_radiobuttonUntilRelease.Checked)
+        /// <summary>
+        /// Treats the numeric box as the source of truth: it stores the index, then derives the
+        /// slider and text from it.
+        /// </summary>
+        private void CC_numericupdownAccelerationIndex_ValueChanged(object sender, EventArgs e)
         {
-            MSO_numericupdownNumberOfRepeats.Enabled = false;
-            MSO_groupboxUnit.Enabled = false;
+            ushort num;
+            int thousandLog;
+
+            num = (ushort)CC_numericupdownAccelerationIndex.Value;
+            CC_AccelerationIndex = num;
+            // Adding 0.5 before the int cast rounds to the nearest thousandth. For index 32,
+            // 1505.15 + 0.5 truncates to 1505.
+            CC_hscrollbarThousandLogAccelerationIndex.Value = (int)(Math.Log10(num) * 1000.0 + 0.5);
+            thousandLog = CC_hscrollbarThousandLogAccelerationIndex.Value;
+            CC_textboxThousandLogAccelerationIndex.Text = thousandLog.ToString();
+
+            GC.KeepAlive(this);
         }
-        else if (MSO_radiobuttonSetNumber.Checked)
+
+        private void CC_radiobuttonRepeat_CheckedChanged(object sender, EventArgs e)
         {
-            MSO_numericupdownNumberOfRepeats.Enabled = true;
-            MSO_groupboxUnit.Enabled = true;
+            if (CC_radiobuttonUntilRelease.Checked)
+                CC_numericupdownNumberOfRepeats.Enabled = false;
+            else if (CC_radiobuttonSetNumber.Checked)
+                CC_numericupdownNumberOfRepeats.Enabled = true;
+
+            GC.KeepAlive(this);
         }
 
-        MSO_SetControls();
-    }
-
-    /// <summary>
-    /// MSO_NumberOfKeysOriginal holds the count from before this change, so the key slot to
-    /// clear or fill can be worked out from the difference.
-    /// </summary>
-    private void MSO_numericupdownNumberOfKeys_ValueChanged(object sender, EventArgs e)
-    {
-        int num;
-        int selectedOutput;
-        int original;
-
-        if (MSO_Changing == false)
+        /// <summary>
+        /// At least one of pushing and releasing must stay checked. Unchecking the last one
+        /// re-checks it, and that re-check enters this handler again through the first branch.
+        /// </summary>
+        private void OAC_checkboxPushing_CheckedChanged(object sender, EventArgs e)
         {
-            num = (int)MSO_numericupdownNumberOfKeys.Value;
-            MSO_NumberOfKeys[MSO_SelectedOutput] = num;
-            // A first key of 0 means "no output". Such an output is forced back to a single
-            // key, and the code then carries on with a count of 1.
-            if (MSO_KeyData[MSO_SelectedOutput, 1] == 0)
-            {
-                MessageBox.Show("ある出力に(UsageID:0)[なし]を設定した場合、この出力のキー・クリックの数は2以上に変更できません。\r\n[なし]は何も出力しないという意味です。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                num = 1;
-                MSO_NumberOfKeys[MSO_SelectedOutput] = num;
-            }
-
-            selectedOutput = MSO_SelectedOutput;
-            // The key being edited must not point past the new count. For example, going from
-            // 3 keys to 2 while key 3 is selected moves the selection to key 2.
-            if (num < MSO_SelectedKey[selectedOutput])
-                MSO_SelectedKey[selectedOutput] = num;
-            selectedOutput = MSO_SelectedOutput;
-            original = MSO_NumberOfKeysOriginal[selectedOutput];
-            if (num < original)
-            {
-                // Shrinking clears the slot just removed (num+1). Only that one slot is
-                // cleared, so this relies on the numeric box changing by one step at a time.
-                MSO_KeyData[selectedOutput, num + 1] = 0;
-            }
-            else if (num > original)
-            {
-                // Growing fills the new slot with a default key code that cycles through 30 to
-                // 39 for each output. After 39 it wraps to 30.
-                MSO_KeyData[MSO_SelectedOutput, num] = (byte)MSO_NewKeyNumber[selectedOutput];
-                MSO_NewKeyNumber[selectedOutput] = MSO_NewKeyNumber[selectedOutput] + 1;
-                selectedOutput = MSO_SelectedOutput;
-                if (MSO_NewKeyNumber[selectedOutput] > 39)
-                    MSO_NewKeyNumber[selectedOutput] = 30;
-            }
-
-            MSO_NumberOfKeysOriginal[MSO_SelectedOutput] = num;
-            MSO_SetControls();
-        }
-    }
-
-    private void MSO_checkboxModifiers_CheckedChanged(object sender, EventArgs e)
-    {
-        if (MSO_Changing == false)
-        {
-            // Rebuilds the whole bitmask from the checkboxes. Bits: 1 left Ctrl, 2 left Shift,
-            // 4 left Alt, 8 left Windows, 16 right Ctrl, 32 right Shift, 64 right Alt, 128
-            // right Windows. For example, left Ctrl plus right Shift gives 33.
-            if (MSO_checkboxLeftCtrl.Checked)
-                MSO_KeyData[MSO_SelectedOutput, 0] = 1;
+            if (OAC_checkboxPushing.Checked)
+                OAC_groupboxPushing.Enabled = true;
+            else if (OAC_checkboxReleasing.Checked)
+                OAC_groupboxPushing.Enabled = false;
             else
-                MSO_KeyData[MSO_SelectedOutput, 0] = 0;
-            if (MSO_checkboxLeftShift.Checked)
-                MSO_KeyData[MSO_SelectedOutput, 0] = (byte)(MSO_KeyData[MSO_SelectedOutput, 0] | 2);
-            if (MSO_checkboxLeftAlt.Checked)
-                MSO_KeyData[MSO_SelectedOutput, 0] = (byte)(MSO_KeyData[MSO_SelectedOutput, 0] | 4);
-            if (MSO_checkboxLeftWindowsKey.Checked)
-                MSO_KeyData[MSO_SelectedOutput, 0] = (byte)(MSO_KeyData[MSO_SelectedOutput, 0] | 8);
-            if (MSO_checkboxRightCtrl.Checked)
-                MSO_KeyData[MSO_SelectedOutput, 0] = (byte)(MSO_KeyData[MSO_SelectedOutput, 0] | 16);
-            if (MSO_checkboxRightShift.Checked)
-                MSO_KeyData[MSO_SelectedOutput, 0] = (byte)(MSO_KeyData[MSO_SelectedOutput, 0] | 32);
-            if (MSO_checkboxRightAlt.Checked)
-                MSO_KeyData[MSO_SelectedOutput, 0] = (byte)(MSO_KeyData[MSO_SelectedOutput, 0] | 64);
-            if (MSO_checkboxRightWindowsKey.Checked)
-                MSO_KeyData[MSO_SelectedOutput, 0] = (byte)(MSO_KeyData[MSO_SelectedOutput, 0] | 128);
-            MSO_SetControls();
+                OAC_checkboxPushing.Checked = true;
+
+            Change_OAC_buttonWriteToFootSwitch_Enabled();
         }
-    }
 
-    private void MSO_radiobuttonKeyNumber_CheckedChanged(object sender, EventArgs e)
-    {
-        if (MSO_Changing == false)
+        /// <summary>
+        /// Same rule as for pushing: releasing is re-checked if it would leave neither phase
+        /// selected.
+        /// </summary>
+        private void OAC_checkboxReleasing_CheckedChanged(object sender, EventArgs e)
         {
-            if (MSO_radiobutton1.Checked)
-                MSO_SelectedKey[MSO_SelectedOutput] = 1;
-            else if (MSO_radiobutton2.Checked)
-                MSO_SelectedKey[MSO_SelectedOutput] = 2;
-            else if (MSO_radiobutton3.Checked)
-                MSO_SelectedKey[MSO_SelectedOutput] = 3;
-            else if (MSO_radiobutton4.Checked)
-                MSO_SelectedKey[MSO_SelectedOutput] = 4;
-            else if (MSO_radiobutton5.Checked)
-                MSO_SelectedKey[MSO_SelectedOutput] = 5;
-            else if (MSO_radiobutton6.Checked)
-                MSO_SelectedKey[MSO_SelectedOutput] = 6;
+            if (OAC_checkboxReleasing.Checked)
+                OAC_groupboxReleasing.Enabled = true;
+            else if (OAC_checkboxPushing.Checked)
+                OAC_groupboxReleasing.Enabled = false;
+            else
+                OAC_checkboxReleasing.Checked = true;
 
-            MSO_SetControls();
+            Change_OAC_buttonWriteToFootSwitch_Enabled();
         }
-    }
 
-    /// <summary>
-    /// The list position is stored directly as the key code, so the list order must match the
-    /// codes.
-    /// </summary>
-    private void MSO_listboxKeys_SelectedIndexChanged(object sender, EventArgs e)
-    {
-        int num;
-        int clickCode = 232;
-        bool redundant = false;
-        int i;
-
-        if (MSO_Changing != true)
+        private void OAC_listboxKeysPushing_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Code 0 ("no output") is allowed only in key slot 1. Choosing it there also cuts
-            // the output back to one key.
-            if (MSO_listboxKeys.SelectedIndex == 0)
+            // List positions are zero-based, while the key numbers passed for explanation start at
+            // 1. No selection (-1) therefore passes 0.
+            OAC_textboxExplanationPushing.Text = Module1.GetKeyExplanation(OAC_listboxKeysPushing.SelectedIndex + 1);
+
+            GC.KeepAlive(this);
+        }
+
+        private void OAC_listboxKeysReleasing_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            OAC_textboxExplanationReleasing.Text = Module1.GetKeyExplanation(OAC_listboxKeysReleasing.SelectedIndex + 1);
+
+            GC.KeepAlive(this);
+        }
+
+        private void OAC_radiobuttonWithoutWithOnlyModifiersPushing_CheckedChanged(object sender, EventArgs e)
+        {
+            if (OAC_radiobuttonWithoutModifiersPushing.Checked)
             {
-                num = MSO_SelectedOutput;
-                if (MSO_SelectedKey[num] != 1)
-                    MessageBox.Show("(UsageID:0)[なし]を選ぶことができるのは、1番目のキー・クリックだけです。\r\n[なし]は何も出力しないという意味です。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                else if (MSO_NumberOfKeys[num] != 1)
-                {
-                    MessageBox.Show("(UsageID:0)[なし]を選んだ場合、この出力のキー・クリックの数は1に変更されます。\r\n[なし]は何も出力しないという意味です。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    MSO_NumberOfKeysOriginal[MSO_SelectedOutput] = 1;
-                    MSO_NumberOfKeys[MSO_SelectedOutput] = 1;
-                    MSO_KeyData[MSO_SelectedOutput, 1] = 0;
-                }
-                else
-                    MSO_KeyData[num, 1] = 0;
+                OAC_labelSelectKeyPushing.Enabled = true;
+                OAC_listboxKeysPushing.Enabled = true;
+                OAC_labelExplanationPushing.Enabled = true;
+                OAC_textboxExplanationPushing.Enabled = true;
+                OAC_checkboxLeftCtrlPushing.Enabled = false;
+                OAC_checkboxLeftShiftPushing.Enabled = false;
+                OAC_checkboxLeftAltPushing.Enabled = false;
+                OAC_checkboxLeftWindowsKeyPushing.Enabled = false;
+                OAC_checkboxRightCtrlPushing.Enabled = false;
+                OAC_checkboxRightShiftPushing.Enabled = false;
+                OAC_checkboxRightAltPushing.Enabled = false;
+                OAC_checkboxRightWindowsKeyPushing.Enabled = false;
             }
-            else if (MSO_listboxKeys.SelectedIndex > 231)
+            else if (OAC_radiobuttonWithModifiersPushing.Checked)
             {
-                // Codes from 232 up are grouped in pairs (232/233, 234/235, 236/237). If the
-                // chosen code belongs to a pair and another slot of the same output already
-                // holds either code of that pair, the choice is rejected and the old data is
-                // kept.
+                OAC_labelSelectKeyPushing.Enabled = true;
+                OAC_listboxKeysPushing.Enabled = true;
+                OAC_labelExplanationPushing.Enabled = true;
+                OAC_textboxExplanationPushing.Enabled = true;
+                OAC_checkboxLeftCtrlPushing.Enabled = true;
+                OAC_checkboxLeftShiftPushing.Enabled = true;
+                OAC_checkboxLeftAltPushing.Enabled = true;
+                OAC_checkboxLeftWindowsKeyPushing.Enabled = true;
+                OAC_checkboxRightCtrlPushing.Enabled = true;
+                OAC_checkboxRightShiftPushing.Enabled = true;
+                OAC_checkboxRightAltPushing.Enabled = true;
+                OAC_checkboxRightWindowsKeyPushing.Enabled = true;
+            }
+            else if (OAC_radiobuttonOnlyModifiersPushing.Checked)
+            {
+                OAC_labelSelectKeyPushing.Enabled = false;
+                OAC_listboxKeysPushing.Enabled = false;
+                OAC_labelExplanationPushing.Enabled = false;
+                OAC_textboxExplanationPushing.Enabled = false;
+                OAC_checkboxLeftCtrlPushing.Enabled = true;
+                OAC_checkboxLeftShiftPushing.Enabled = true;
+                OAC_checkboxLeftAltPushing.Enabled = true;
+                OAC_checkboxLeftWindowsKeyPushing.Enabled = true;
+                OAC_checkboxRightCtrlPushing.Enabled = true;
+                OAC_checkboxRightShiftPushing.Enabled = true;
+                OAC_checkboxRightAltPushing.Enabled = true;
+                OAC_checkboxRightWindowsKeyPushing.Enabled = true;
+            }
+
+            Change_OAC_buttonWriteToFootSwitch_Enabled();
+        }
+
+        private void OAC_radiobuttonWithoutWithOnlyModifiersReleasing_CheckedChanged(object sender, EventArgs e)
+        {
+            if (OAC_radiobuttonWithoutModifiersReleasing.Checked)
+            {
+                OAC_labelSelectKeyReleasing.Enabled = true;
+                OAC_listboxKeysReleasing.Enabled = true;
+                OAC_labelExplanationReleasing.Enabled = true;
+                OAC_textboxExplanationReleasing.Enabled = true;
+                OAC_checkboxLeftCtrlReleasing.Enabled = false;
+                OAC_checkboxLeftShiftReleasing.Enabled = false;
+                OAC_checkboxLeftAltReleasing.Enabled = false;
+                OAC_checkboxLeftWindowsKeyReleasing.Enabled = false;
+                OAC_checkboxRightCtrlReleasing.Enabled = false;
+                OAC_checkboxRightShiftReleasing.Enabled = false;
+                OAC_checkboxRightAltReleasing.Enabled = false;
+                OAC_checkboxRightWindowsKeyReleasing.Enabled = false;
+            }
+            else if (OAC_radiobuttonWithModifiersReleasing.Checked)
+            {
+                OAC_labelSelectKeyReleasing.Enabled = true;
+                OAC_listboxKeysReleasing.Enabled = true;
+                OAC_labelExplanationReleasing.Enabled = true;
+                OAC_textboxExplanationReleasing.Enabled = true;
+                OAC_checkboxLeftCtrlReleasing.Enabled = true;
+                OAC_checkboxLeftShiftReleasing.Enabled = true;
+                OAC_checkboxLeftAltReleasing.Enabled = true;
+                OAC_checkboxLeftWindowsKeyReleasing.Enabled = true;
+                OAC_checkboxRightCtrlReleasing.Enabled = true;
+                OAC_checkboxRightShiftReleasing.Enabled = true;
+                OAC_checkboxRightAltReleasing.Enabled = true;
+                OAC_checkboxRightWindowsKeyReleasing.Enabled = true;
+            }
+            else if (OAC_radiobuttonOnlyModifiersReleasing.Checked)
+            {
+                OAC_labelSelectKeyReleasing.Enabled = false;
+                OAC_listboxKeysReleasing.Enabled = false;
+                OAC_labelExplanationReleasing.Enabled = false;
+                OAC_textboxExplanationReleasing.Enabled = false;
+                OAC_checkboxLeftCtrlReleasing.Enabled = true;
+                OAC_checkboxLeftShiftReleasing.Enabled = true;
+                OAC_checkboxLeftAltReleasing.Enabled = true;
+                OAC_checkboxLeftWindowsKeyReleasing.Enabled = true;
+                OAC_checkboxRightCtrlReleasing.Enabled = true;
+                OAC_checkboxRightShiftReleasing.Enabled = true;
+                OAC_checkboxRightAltReleasing.Enabled = true;
+                OAC_checkboxRightWindowsKeyReleasing.Enabled = true;
+            }
+
+            Change_OAC_buttonWriteToFootSwitch_Enabled();
+        }
+
+        private void OAC_checkboxModifiers_CheckedChanged(object sender, EventArgs e)
+            => Change_OAC_buttonWriteToFootSwitch_Enabled();
+
+        /// <summary>
+        /// The write button is enabled only when every checked phase that uses the "with modifiers"
+        /// or "only modifiers" mode has at least one modifier ticked. A phase that is unchecked is
+        /// never counted, whatever its modifiers are.
+        /// </summary>
+        private void Change_OAC_buttonWriteToFootSwitch_Enabled()
+        {
+            bool ok_releasemod;
+            bool ok_pushmod;
+
+            if (OAC_radiobuttonWithoutModifiersPushing.Checked)
+                ok_pushmod = true;
+            else if (OAC_checkboxLeftCtrlPushing.Checked == false && OAC_checkboxLeftShiftPushing.Checked == false && OAC_checkboxLeftAltPushing.Checked == false && OAC_checkboxLeftWindowsKeyPushing.Checked == false && OAC_checkboxRightCtrlPushing.Checked == false && OAC_checkboxRightShiftPushing.Checked == false && OAC_checkboxRightAltPushing.Checked == false && OAC_checkboxRightWindowsKeyPushing.Checked == false)
+                ok_pushmod = false;
+            else
+                ok_pushmod = true;
+
+            if (OAC_radiobuttonWithoutModifiersReleasing.Checked == true)
+                ok_releasemod = true;
+            else if (OAC_checkboxLeftCtrlReleasing.Checked == false && OAC_checkboxLeftShiftReleasing.Checked == false && OAC_checkboxLeftAltReleasing.Checked == false && OAC_checkboxLeftWindowsKeyReleasing.Checked == false && OAC_checkboxRightCtrlReleasing.Checked == false && OAC_checkboxRightShiftReleasing.Checked == false && OAC_checkboxRightAltReleasing.Checked == false && OAC_checkboxRightWindowsKeyReleasing.Checked == false)
+                ok_releasemod = false;
+            else
+                ok_releasemod = true;
+
+            if ((ok_pushmod == false && OAC_checkboxPushing.Checked == true) || (ok_releasemod == false && OAC_checkboxReleasing.Checked == true))
+            {
+                buttonWriteToFootSwitch.Enabled = false;
+                // The flag mirrors the button state so that other code can read it without
+                // touching the control.
+                OAC_buttonWriteToFootSwitch_Enabled = false;
+            }
+            else
+            {
+                buttonWriteToFootSwitch.Enabled = true;
+                OAC_buttonWriteToFootSwitch_Enabled = true;
+            }
+        }
+
+        /// <summary>
+        /// MSO_Changing is true while MSO_SetControls is repopulating the controls. The guard stops
+        /// the events raised by that repopulation from writing back into the data.
+        /// </summary>
+        private void MSO_listboxOutput_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (MSO_Changing == false)
+            {
+                // Clearing the list raises this event with -1. The old selection is kept in that
+                // case so that the index stays valid.
+                if (MSO_listboxOutput.SelectedIndex != -1)
+                    MSO_SelectedOutput = MSO_listboxOutput.SelectedIndex;
+                MSO_SetControls();
+            }
+        }
+
+        /// <summary>
+        /// Appends one output. Each row of MSO_KeyData holds the modifier bitmask in column 0 and
+        /// up to six key codes in columns 1 to 6. Only columns up to MSO_NumberOfKeys are
+        /// meaningful.
+        /// </summary>
+        private void MSO_buttonAdd_Click(object sender, EventArgs e)
+        {
+            int num;
+            byte num2;
+
+            int newNumberOfOutput = MSO_NumberOfOutput + 1;
+            MSO_NumberOfOutput = newNumberOfOutput;
+            MSO_KeyData[newNumberOfOutput - 1, 0] = 0;
+            MSO_KeyData[MSO_NumberOfOutput - 1, 1] = MSO_NewOutputCharacter;
+            // The default first key of a new output cycles through 4 to 29. After 29 it wraps back
+            // to 4, so consecutive new outputs get different defaults.
+            num2 = (byte)(MSO_NewOutputCharacter + (byte)1);
+            MSO_NewOutputCharacter = num2;
+            if ((uint)num2 > 29u)
+                MSO_NewOutputCharacter = 4;
+            num = 2;
+            do
+            {
+                MSO_KeyData[MSO_NumberOfOutput - 1, num] = 0;
+                num = num + 1;
+            }
+            while (num <= 6);
+            MSO_NumberOfKeysOriginal[MSO_NumberOfOutput - 1] = 1;
+            MSO_NumberOfKeys[MSO_NumberOfOutput - 1] = 1;
+            MSO_SelectedKey[MSO_NumberOfOutput - 1] = 1;
+            MSO_SetControls();
+        }
+
+        /// <summary>
+        /// Increments the count first, then shifts rows up by one from the end down to the selected
+        /// index. Walking from the top down keeps each row from being overwritten before it is
+        /// copied.
+        /// </summary>
+        private void MSO_buttonInsert_Click(object sender, EventArgs e)
+        {
+            int i;
+            int j;
+            int num;
+            byte num3;
+            int num2;
+
+            i = ++MSO_NumberOfOutput - 1;
+            if (MSO_listboxOutput.SelectedIndex < i)
+            {
                 do
                 {
-                    if (MSO_listboxKeys.SelectedIndex == clickCode || MSO_listboxKeys.SelectedIndex == clickCode + 1)
+                    j = 0;
+                    do
                     {
-                        num = 1;
-                        do
-                        {
-                            i = MSO_SelectedOutput;
-                            // The slot being edited is skipped, so replacing a code with the
-                            // other code of its own pair is allowed.
-                            if (num != MSO_SelectedKey[i])
-                            {
-                                if (MSO_KeyData[i, num] == clickCode || MSO_KeyData[MSO_SelectedOutput, num] == clickCode + 1)
-                                {
-                                    redundant = true;
-                                }
-                            }
-                            num = num + 1;
-                        }
-                        while (num <= 6);
+                        MSO_KeyData[i, j] = MSO_KeyData[i - 1, j];
+                        ++j;
                     }
-                    clickCode = clickCode + 2;
+                    while (j <= 6);
+                    num2 = i - 1;
+                    // The key count comes from the row being moved, and the original count is set
+                    // equal to it. MSO_SelectedKey is not shifted here.
+                    MSO_NumberOfKeysOriginal[i] = MSO_NumberOfKeys[num2];
+                    MSO_NumberOfKeys[i] = MSO_NumberOfKeysOriginal[i];
+                    i = num2;
                 }
-                while (clickCode <= 236);
+                while (MSO_listboxOutput.SelectedIndex < i);
+            }
 
-                if (redundant)
+            // The selected index now names the freed slot, which is filled like a new output in
+            // MSO_buttonAdd_Click.
+            MSO_KeyData[MSO_listboxOutput.SelectedIndex, 0] = 0;
+            MSO_KeyData[MSO_listboxOutput.SelectedIndex, 1] = MSO_NewOutputCharacter;
+            num3 = (byte)(MSO_NewOutputCharacter + (byte)1);
+            MSO_NewOutputCharacter = num3;
+            if ((uint)num3 > 29u)
+                MSO_NewOutputCharacter = 4;
+            num = 2;
+
+            do
+            {
+                MSO_KeyData[MSO_listboxOutput.SelectedIndex, num] = 0;
+                num = num + 1;
+            }
+            while (num <= 6);
+            MSO_NumberOfKeysOriginal[MSO_listboxOutput.SelectedIndex] = 1;
+            MSO_NumberOfKeys[MSO_listboxOutput.SelectedIndex] = 1;
+            MSO_SelectedKey[MSO_listboxOutput.SelectedIndex] = 1;
+            MSO_SetControls();
+        }
+
+        /// <summary>
+        /// Shifts the rows above the deleted one down by one after decrementing the count. After
+        /// that, the old last row sits at index MSO_NumberOfOutput and is reset to a blank
+        /// single-key output.
+        /// </summary>
+        private void MSO_buttonDelete_Click(object sender, EventArgs e)
+        {
+            int i;
+            int num;
+            int num2;
+
+            i = MSO_listboxOutput.SelectedIndex;
+            if (i < --MSO_NumberOfOutput)
+            {
+                do
                 {
-                    MessageBox.Show("同じボタンのクリック関係が既に設定されています。\r\n別の出力を選んで下さい。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    num = 0;
+                    do
+                    {
+                        MSO_KeyData[i, num] = MSO_KeyData[i + 1, num];
+                        ++num;
+                    }
+                    while (num <= 6);
+                    num2 = i + 1;
+                    MSO_NumberOfKeysOriginal[i] = MSO_NumberOfKeys[num2];
+                    MSO_NumberOfKeys[i] = MSO_NumberOfKeysOriginal[i];
+                    i = num2;
                 }
+                while (i < MSO_NumberOfOutput);
+            }
+
+            num = 0;
+            do
+            {
+                MSO_KeyData[MSO_NumberOfOutput, num] = 0;
+                num = num + 1;
+            }
+            while (num <= 6);
+            MSO_NumberOfKeysOriginal[MSO_NumberOfOutput] = 1;
+            MSO_NumberOfKeys[MSO_NumberOfOutput] = 1;
+            MSO_SelectedKey[MSO_NumberOfOutput] = 1;
+            num = MSO_NumberOfOutput;
+            // If the selection pointed at or past the removed tail, it is moved to the new last
+            // output. This keeps MSO_SelectedOutput inside 0..count-1 for MSO_SetControls.
+            if (num <= MSO_SelectedOutput)
+                MSO_SelectedOutput = num - 1;
+            MSO_SetControls();
+        }
+
+        private void MSO_numericupdownIntervalTime_ValueChanged(object sender, EventArgs e)
+        {
+            int value;
+            decimal decimalValue;
+
+            value = 0;
+            // The flag skips the warning exactly once, for the change raised while the form loads
+            // with zero. Later changes to zero show it.
+            if (MSO_IntervalTimeIsZeroWhenFormIsLoaded == true)
+                MSO_IntervalTimeIsZeroWhenFormIsLoaded = false;
+            else
+            {
+                decimalValue = (decimal)value;
+                if (MSO_numericupdownIntervalTime.Value == decimalValue)
+                    MessageBox.Show("間の時間をゼロにすると、キー出力に変化がない場合はキーボードで対応するキーを押し続けたのと同じになり、出力頻度は下がります。\r\nキー出力に変化がある場合は出力頻度は高くなります。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                GC.KeepAlive(this);
+            }
+        }
+
+        private void MSO_radiobuttonRepeat_CheckedChanged(object sender, EventArgs e)
+        {
+            if (MSO_radiobuttonUntilRelease.Checked)
+            {
+                MSO_numericupdownNumberOfRepeats.Enabled = false;
+                MSO_groupboxUnit.Enabled = false;
+            }
+            else if (MSO_radiobuttonSetNumber.Checked)
+            {
+                MSO_numericupdownNumberOfRepeats.Enabled = true;
+                MSO_groupboxUnit.Enabled = true;
+            }
+
+            MSO_SetControls();
+        }
+
+        /// <summary>
+        /// MSO_NumberOfKeysOriginal holds the count from before this change, so the key slot to
+        /// clear or fill can be worked out from the difference.
+        /// </summary>
+        private void MSO_numericupdownNumberOfKeys_ValueChanged(object sender, EventArgs e)
+        {
+            int num;
+            int selectedOutput;
+            int original;
+
+            if (MSO_Changing == false)
+            {
+                num = (int)MSO_numericupdownNumberOfKeys.Value;
+                MSO_NumberOfKeys[MSO_SelectedOutput] = num;
+                // A first key of 0 means "no output". Such an output is forced back to a single
+                // key, and the code then carries on with a count of 1.
+                if (MSO_KeyData[MSO_SelectedOutput, 1] == 0)
+                {
+                    MessageBox.Show("ある出力に(UsageID:0)[なし]を設定した場合、この出力のキー・クリックの数は2以上に変更できません。\r\n[なし]は何も出力しないという意味です。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    num = 1;
+                    MSO_NumberOfKeys[MSO_SelectedOutput] = num;
+                }
+
+                selectedOutput = MSO_SelectedOutput;
+                // The key being edited must not point past the new count. For example, going from
+                // 3 keys to 2 while key 3 is selected moves the selection to key 2.
+                if (num < MSO_SelectedKey[selectedOutput])
+                    MSO_SelectedKey[selectedOutput] = num;
+                selectedOutput = MSO_SelectedOutput;
+                original = MSO_NumberOfKeysOriginal[selectedOutput];
+                if (num < original)
+                {
+                    // Shrinking clears the slot just removed (num+1). Only that one slot is
+                    // cleared, so this relies on the numeric box changing by one step at a time.
+                    MSO_KeyData[selectedOutput, num + 1] = 0;
+                }
+                else if (num > original)
+                {
+                    // Growing fills the new slot with a default key code that cycles through 30 to
+                    // 39 for each output. After 39 it wraps to 30.
+                    MSO_KeyData[MSO_SelectedOutput, num] = (byte)MSO_NewKeyNumber[selectedOutput];
+                    MSO_NewKeyNumber[selectedOutput] = MSO_NewKeyNumber[selectedOutput] + 1;
+                    selectedOutput = MSO_SelectedOutput;
+                    if (MSO_NewKeyNumber[selectedOutput] > 39)
+                        MSO_NewKeyNumber[selectedOutput] = 30;
+                }
+
+                MSO_NumberOfKeysOriginal[MSO_SelectedOutput] = num;
+                MSO_SetControls();
+            }
+        }
+
+        private void MSO_checkboxModifiers_CheckedChanged(object sender, EventArgs e)
+        {
+            if (MSO_Changing == false)
+            {
+                // Rebuilds the whole bitmask from the checkboxes. Bits: 1 left Ctrl, 2 left Shift,
+                // 4 left Alt, 8 left Windows, 16 right Ctrl, 32 right Shift, 64 right Alt, 128
+                // right Windows. For example, left Ctrl plus right Shift gives 33.
+                if (MSO_checkboxLeftCtrl.Checked)
+                    MSO_KeyData[MSO_SelectedOutput, 0] = 1;
                 else
+                    MSO_KeyData[MSO_SelectedOutput, 0] = 0;
+                if (MSO_checkboxLeftShift.Checked)
+                    MSO_KeyData[MSO_SelectedOutput, 0] = (byte)(MSO_KeyData[MSO_SelectedOutput, 0] | 2);
+                if (MSO_checkboxLeftAlt.Checked)
+                    MSO_KeyData[MSO_SelectedOutput, 0] = (byte)(MSO_KeyData[MSO_SelectedOutput, 0] | 4);
+                if (MSO_checkboxLeftWindowsKey.Checked)
+                    MSO_KeyData[MSO_SelectedOutput, 0] = (byte)(MSO_KeyData[MSO_SelectedOutput, 0] | 8);
+                if (MSO_checkboxRightCtrl.Checked)
+                    MSO_KeyData[MSO_SelectedOutput, 0] = (byte)(MSO_KeyData[MSO_SelectedOutput, 0] | 16);
+                if (MSO_checkboxRightShift.Checked)
+                    MSO_KeyData[MSO_SelectedOutput, 0] = (byte)(MSO_KeyData[MSO_SelectedOutput, 0] | 32);
+                if (MSO_checkboxRightAlt.Checked)
+                    MSO_KeyData[MSO_SelectedOutput, 0] = (byte)(MSO_KeyData[MSO_SelectedOutput, 0] | 64);
+                if (MSO_checkboxRightWindowsKey.Checked)
+                    MSO_KeyData[MSO_SelectedOutput, 0] = (byte)(MSO_KeyData[MSO_SelectedOutput, 0] | 128);
+                MSO_SetControls();
+            }
+        }
+
+        private void MSO_radiobuttonKeyNumber_CheckedChanged(object sender, EventArgs e)
+        {
+            if (MSO_Changing == false)
+            {
+                if (MSO_radiobutton1.Checked)
+                    MSO_SelectedKey[MSO_SelectedOutput] = 1;
+                else if (MSO_radiobutton2.Checked)
+                    MSO_SelectedKey[MSO_SelectedOutput] = 2;
+                else if (MSO_radiobutton3.Checked)
+                    MSO_SelectedKey[MSO_SelectedOutput] = 3;
+                else if (MSO_radiobutton4.Checked)
+                    MSO_SelectedKey[MSO_SelectedOutput] = 4;
+                else if (MSO_radiobutton5.Checked)
+                    MSO_SelectedKey[MSO_SelectedOutput] = 5;
+                else if (MSO_radiobutton6.Checked)
+                    MSO_SelectedKey[MSO_SelectedOutput] = 6;
+
+                MSO_SetControls();
+            }
+        }
+
+        /// <summary>
+        /// The list position is stored directly as the key code, so the list order must match the
+        /// codes.
+        /// </summary>
+        private void MSO_listboxKeys_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int num;
+            int clickCode = 232;
+            bool redundant = false;
+            int i;
+
+            if (MSO_Changing != true)
+            {
+                // Code 0 ("no output") is allowed only in key slot 1. Choosing it there also cuts
+                // the output back to one key.
+                if (MSO_listboxKeys.SelectedIndex == 0)
+                {
+                    num = MSO_SelectedOutput;
+                    if (MSO_SelectedKey[num] != 1)
+                        MessageBox.Show("(UsageID:0)[なし]を選ぶことができるのは、1番目のキー・クリックだけです。\r\n[なし]は何も出力しないという意味です。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    else if (MSO_NumberOfKeys[num] != 1)
+                    {
+                        MessageBox.Show("(UsageID:0)[なし]を選んだ場合、この出力のキー・クリックの数は1に変更されます。\r\n[なし]は何も出力しないという意味です。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MSO_NumberOfKeysOriginal[MSO_SelectedOutput] = 1;
+                        MSO_NumberOfKeys[MSO_SelectedOutput] = 1;
+                        MSO_KeyData[MSO_SelectedOutput, 1] = 0;
+                    }
+                    else
+                        MSO_KeyData[num, 1] = 0;
+                }
+                else if (MSO_listboxKeys.SelectedIndex > 231)
+                {
+                    // Codes from 232 up are grouped in pairs (232/233, 234/235, 236/237). If the
+                    // chosen code belongs to a pair and another slot of the same output already
+                    // holds either code of that pair, the choice is rejected and the old data is
+                    // kept.
+                    do
+                    {
+                        if (MSO_listboxKeys.SelectedIndex == clickCode || MSO_listboxKeys.SelectedIndex == clickCode + 1)
+                        {
+                            num = 1;
+                            do
+                            {
+                                i = MSO_SelectedOutput;
+                                // The slot being edited is skipped, so replacing a code with the
+                                // other code of its own pair is allowed.
+                                if (num != MSO_SelectedKey[i])
+                                {
+                                    if (MSO_KeyData[i, num] == clickCode || MSO_KeyData[MSO_SelectedOutput, num] == clickCode + 1)
+                                    {
+                                        redundant = true;
+                                    }
+                                }
+                                num = num + 1;
+                            }
+                            while (num <= 6);
+                        }
+                        clickCode = clickCode + 2;
+                    }
+                    while (clickCode <= 236);
+
+                    if (redundant)
+                    {
+                        MessageBox.Show("同じボタンのクリック関係が既に設定されています。\r\n別の出力を選んで下さい。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    }
+                    else
+                    {
+                        i = MSO_SelectedOutput;
+                        MSO_KeyData[i, MSO_SelectedKey[i]] = (byte)MSO_listboxKeys.SelectedIndex;
+                    }
+                }
+                else if (MSO_listboxKeys.SelectedIndex != -1)
                 {
                     i = MSO_SelectedOutput;
                     MSO_KeyData[i, MSO_SelectedKey[i]] = (byte)MSO_listboxKeys.SelectedIndex;
                 }
-            }
-            else if (MSO_listboxKeys.SelectedIndex != -1)
-            {
-                i = MSO_SelectedOutput;
-                MSO_KeyData[i, MSO_SelectedKey[i]] = (byte)MSO_listboxKeys.SelectedIndex;
-            }
 
-            // Always refreshes, which also puts the list selection back to the stored code
-            // after a rejected choice.
-            MSO_SetControls();
+                // Always refreshes, which also puts the list selection back to the stored code
+                // after a rejected choice.
+                MSO_SetControls();
+            }
         }
-    }
 
-    /// <summary>
-    /// Redraws every MSO control from the data arrays. MSO_Changing is held true for the whole
-    /// method so the handlers it triggers do nothing.
-    /// </summary>
-    private void MSO_SetControls()
-    {
-        int num;
-        int keyIndex;
-        int numberOfKeys;
-
-        MSO_Changing = true;
-        MSO_listboxOutput.Items.Clear();
-        num = 0;
-
-        if (MSO_NumberOfOutput > 0)
+        /// <summary>
+        /// Redraws every MSO control from the data arrays. MSO_Changing is held true for the whole
+        /// method so the handlers it triggers do nothing.
+        /// </summary>
+        private void MSO_SetControls()
         {
-            do
-            {
-                string moji = Module1.GetModifierName(MSO_KeyData[num, 0]);
-                // An empty modifier name means no modifier bit is set, so no modifier prefix
-                // is shown.
-                if (moji != "")
-                    moji = $"[{moji}] + [{Module1.GetKeyName(MSO_KeyData[num, 1])}]";
-                else
-                    moji = $"[{Module1.GetKeyName(MSO_KeyData[num, 1])}]";
+            int num;
+            int keyIndex;
+            int numberOfKeys;
 
-                keyIndex = 2;
-                if (keyIndex <= MSO_NumberOfKeys[num])
+            MSO_Changing = true;
+            MSO_listboxOutput.Items.Clear();
+            num = 0;
+
+            if (MSO_NumberOfOutput > 0)
+            {
+                do
                 {
-                    do
+                    string moji = Module1.GetModifierName(MSO_KeyData[num, 0]);
+                    // An empty modifier name means no modifier bit is set, so no modifier prefix
+                    // is shown.
+                    if (moji != "")
+                        moji = $"[{moji}] + [{Module1.GetKeyName(MSO_KeyData[num, 1])}]";
+                    else
+                        moji = $"[{Module1.GetKeyName(MSO_KeyData[num, 1])}]";
+
+                    keyIndex = 2;
+                    if (keyIndex <= MSO_NumberOfKeys[num])
                     {
-                        moji += $" + [{Module1.GetKeyName(MSO_KeyData[num, keyIndex])}]";
-                        keyIndex = keyIndex + 1;
+                        do
+                        {
+                            moji += $" + [{Module1.GetKeyName(MSO_KeyData[num, keyIndex])}]";
+                            keyIndex = keyIndex + 1;
+                        }
+                        while (keyIndex <= MSO_NumberOfKeys[num]);
                     }
-                    while (keyIndex <= MSO_NumberOfKeys[num]);
+
+                    MSO_listboxOutput.Items.Add(moji);
+                    ++num;
                 }
-
-                MSO_listboxOutput.Items.Add(moji);
-                ++num;
+                while (num < MSO_NumberOfOutput);
             }
-            while (num < MSO_NumberOfOutput);
+
+            MSO_listboxOutput.SelectedIndex = MSO_SelectedOutput;
+            // Ten outputs is the limit of the data arrays' use here, so Add and Insert are
+            // disabled at ten.
+            if (10 == MSO_NumberOfOutput)
+            {
+                MSO_buttonAdd.Enabled = false;
+                MSO_buttonInsert.Enabled = false;
+            }
+            else
+            {
+                MSO_buttonAdd.Enabled = true;
+                MSO_buttonInsert.Enabled = true;
+            }
+
+            // At least one output must always remain, so Delete is disabled at one.
+            if (MSO_NumberOfOutput == 1)
+                MSO_buttonDelete.Enabled = false;
+            else
+                MSO_buttonDelete.Enabled = true;
+
+            if (MSO_NumberOfOutput == 1)
+            {
+                // A series needs two or more outputs, so with a single output the single-output
+                // mode is forced.
+                MSO_radiobuttonSeries.Enabled = false;
+                MSO_radiobuttonOutput.Checked = true;
+            }
+            else
+                MSO_radiobuttonSeries.Enabled = true;
+
+            int outputNo = MSO_SelectedOutput + 1;
+            MSO_groupboxContentsOfOutput.Text = $"{outputNo}番目の出力の内容 / 6個までのキー・クリック (とモディファイア)";
+            numberOfKeys = MSO_NumberOfKeys[MSO_SelectedOutput];
+            // Setting Value here raises ValueChanged, which MSO_Changing suppresses.
+            MSO_numericupdownNumberOfKeys.Value = numberOfKeys;
+
+            if ((MSO_KeyData[MSO_SelectedOutput, 0] & 1) != 0)
+                MSO_checkboxLeftCtrl.Checked = true;
+            else
+                MSO_checkboxLeftCtrl.Checked = false;
+
+            if ((MSO_KeyData[MSO_SelectedOutput, 0] & 2) != 0)
+                MSO_checkboxLeftShift.Checked = true;
+            else
+                MSO_checkboxLeftShift.Checked = false;
+
+            if ((MSO_KeyData[MSO_SelectedOutput, 0] & 4) != 0)
+                MSO_checkboxLeftAlt.Checked = true;
+            else
+                MSO_checkboxLeftAlt.Checked = false;
+
+            if ((MSO_KeyData[MSO_SelectedOutput, 0] & 8) != 0)
+                MSO_checkboxLeftWindowsKey.Checked = true;
+            else
+                MSO_checkboxLeftWindowsKey.Checked = false;
+
+            if ((MSO_KeyData[MSO_SelectedOutput, 0] & 16) != 0)
+                MSO_checkboxRightCtrl.Checked = true;
+            else
+                MSO_checkboxRightCtrl.Checked = false;
+
+            if ((MSO_KeyData[MSO_SelectedOutput, 0] & 32) != 0)
+                MSO_checkboxRightShift.Checked = true;
+            else
+                MSO_checkboxRightShift.Checked = false;
+
+            if ((MSO_KeyData[MSO_SelectedOutput, 0] & 64) != 0)
+                MSO_checkboxRightAlt.Checked = true;
+            else
+                MSO_checkboxRightAlt.Checked = false;
+
+            if ((MSO_KeyData[MSO_SelectedOutput, 0] & 128) != 0)
+                MSO_checkboxRightWindowsKey.Checked = true;
+            else
+                MSO_checkboxRightWindowsKey.Checked = false;
+
+            // Key radio buttons beyond the current key count are disabled. Button 1 is always left
+            // enabled.
+            MSO_labelWhichKey.Enabled = MSO_NumberOfKeys[MSO_SelectedOutput] >= 2;
+
+            if (MSO_NumberOfKeys[MSO_SelectedOutput] >= 2)
+                MSO_radiobutton2.Enabled = true;
+            else
+                MSO_radiobutton2.Enabled = false;
+
+            if (MSO_NumberOfKeys[MSO_SelectedOutput] >= 3)
+                MSO_radiobutton3.Enabled = true;
+            else
+                MSO_radiobutton3.Enabled = false;
+
+            if (MSO_NumberOfKeys[MSO_SelectedOutput] >= 4)
+                MSO_radiobutton4.Enabled = true;
+            else
+                MSO_radiobutton4.Enabled = false;
+
+            if (MSO_NumberOfKeys[MSO_SelectedOutput] >= 5)
+                MSO_radiobutton5.Enabled = true;
+            else
+                MSO_radiobutton5.Enabled = false;
+
+            if (MSO_NumberOfKeys[MSO_SelectedOutput] >= 6)
+                MSO_radiobutton6.Enabled = true;
+            else
+                MSO_radiobutton6.Enabled = false;
+
+            num = MSO_SelectedKey[MSO_SelectedOutput];
+            if (num == 1)
+                MSO_radiobutton1.Checked = true;
+            else if (num == 2)
+                MSO_radiobutton2.Checked = true;
+            else if (num == 3)
+                MSO_radiobutton3.Checked = true;
+            else if (num == 4)
+                MSO_radiobutton4.Checked = true;
+            else if (num == 5)
+                MSO_radiobutton5.Checked = true;
+            else if (num == 6)
+                MSO_radiobutton6.Checked = true;
+
+            num = MSO_SelectedOutput;
+            // The list position equals the stored code, so the code selects its own entry.
+            MSO_listboxKeys.SelectedIndex = MSO_KeyData[num, MSO_SelectedKey[num]];
+
+            num = MSO_SelectedOutput;
+            MSO_textboxExplanation.Text = Module1.GetKeyExplanation(MSO_KeyData[num, MSO_SelectedKey[num]]);
+            // Cleared last, after all control changes, so user edits are handled again only from
+            // this point.
+            MSO_Changing = false;
         }
 
-        MSO_listboxOutput.SelectedIndex = MSO_SelectedOutput;
-        // Ten outputs is the limit of the data arrays' use here, so Add and Insert are
-        // disabled at ten.
-        if (10 == MSO_NumberOfOutput)
+        private void buttonCancel_Click(object sender, EventArgs e)
         {
-            MSO_buttonAdd.Enabled = false;
-            MSO_buttonInsert.Enabled = false;
+            int pedalNo;
+
+            // The form is hidden rather than closed, so it can be shown again with its state.
+            Hide();
+            pedalNo = Module1.SelectedPedalNo;
+            WriteLog($"Cancel button on Advanced setting for Pedal {pedalNo} was clicked and the form is hiding.");
+
+            GC.KeepAlive(this);
         }
-        else
+
+        /// <summary>
+        /// Appends to FootSwitch.log in the current working directory. This happens only when
+        /// Module1.DebugLogNeeded is set.
+        /// </summary>
+        private void WriteLog(string LogMessage)
         {
-            MSO_buttonAdd.Enabled = true;
-            MSO_buttonInsert.Enabled = true;
+            StreamWriter text;
+            DateTime now;
+            TimeSpan timespan;
+
+            if (Module1.DebugLogNeeded)
+            {
+                // ASCII encoding writes any non-ASCII character in the message as '?'.
+                text = new StreamWriter(".\\FootSwitch.log", true, Encoding.ASCII);
+
+                now = DateTime.Now;
+                // Only the time of day is logged, so entries from different days cannot be told
+                // apart by time.
+                timespan = now.TimeOfDay;
+                text.Write($"{timespan} {LogMessage}\r\n");
+
+                // The writer is closed on every call, so each entry is on disk before the method
+                // returns.
+                text.Flush();
+                text.Close();
+            }
+
+            GC.KeepAlive(this);
         }
-
-        // At least one output must always remain, so Delete is disabled at one.
-        if (MSO_NumberOfOutput == 1)
-            MSO_buttonDelete.Enabled = false;
-        else
-            MSO_buttonDelete.Enabled = true;
-
-        if (MSO_NumberOfOutput == 1)
-        {
-            // A series needs two or more outputs, so with a single output the single-output
-            // mode is forced.
-            MSO_radiobuttonSeries.Enabled = false;
-            MSO_radiobuttonOutput.Checked = true;
-        }
-        else
-            MSO_radiobuttonSeries.Enabled = true;
-
-        int outputNo = MSO_SelectedOutput + 1;
-        MSO_groupboxContentsOfOutput.Text = $"{outputNo}番目の出力の内容 / 6個までのキー・クリック (とモディファイア)";
-        numberOfKeys = MSO_NumberOfKeys[MSO_SelectedOutput];
-        // Setting Value here raises ValueChanged, which MSO_Changing suppresses.
-        MSO_numericupdownNumberOfKeys.Value = numberOfKeys;
-
-        if ((MSO_KeyData[MSO_SelectedOutput, 0] & 1) != 0)
-            MSO_checkboxLeftCtrl.Checked = true;
-        else
-            MSO_checkboxLeftCtrl.Checked = false;
-
-        if ((MSO_KeyData[MSO_SelectedOutput, 0] & 2) != 0)
-            MSO_checkboxLeftShift.Checked = true;
-        else
-            MSO_checkboxLeftShift.Checked = false;
-
-        if ((MSO_KeyData[MSO_SelectedOutput, 0] & 4) != 0)
-            MSO_checkboxLeftAlt.Checked = true;
-        else
-            MSO_checkboxLeftAlt.Checked = false;
-
-        if ((MSO_KeyData[MSO_SelectedOutput, 0] & 8) != 0)
-            MSO_checkboxLeftWindowsKey.Checked = true;
-        else
-            MSO_checkboxLeftWindowsKey.Checked = false;
-
-        if ((MSO_KeyData[MSO_SelectedOutput, 0] & 16) != 0)
-            MSO_checkboxRightCtrl.Checked = true;
-        else
-            MSO_checkboxRightCtrl.Checked = false;
-
-        if ((MSO_KeyData[MSO_SelectedOutput, 0] & 32) != 0)
-            MSO_checkboxRightShift.Checked = true;
-        else
-            MSO_checkboxRightShift.Checked = false;
-
-        if ((MSO_KeyData[MSO_SelectedOutput, 0] & 64) != 0)
-            MSO_checkboxRightAlt.Checked = true;
-        else
-            MSO_checkboxRightAlt.Checked = false;
-
-        if ((MSO_KeyData[MSO_SelectedOutput, 0] & 128) != 0)
-            MSO_checkboxRightWindowsKey.Checked = true;
-        else
-            MSO_checkboxRightWindowsKey.Checked = false;
-
-        // Key radio buttons beyond the current key count are disabled. Button 1 is always left
-        // enabled.
-        MSO_labelWhichKey.Enabled = MSO_NumberOfKeys[MSO_SelectedOutput] >= 2;
-
-        if (MSO_NumberOfKeys[MSO_SelectedOutput] >= 2)
-            MSO_radiobutton2.Enabled = true;
-        else
-            MSO_radiobutton2.Enabled = false;
-
-        if (MSO_NumberOfKeys[MSO_SelectedOutput] >= 3)
-            MSO_radiobutton3.Enabled = true;
-        else
-            MSO_radiobutton3.Enabled = false;
-
-        if (MSO_NumberOfKeys[MSO_SelectedOutput] >= 4)
-            MSO_radiobutton4.Enabled = true;
-        else
-            MSO_radiobutton4.Enabled = false;
-
-        if (MSO_NumberOfKeys[MSO_SelectedOutput] >= 5)
-            MSO_radiobutton5.Enabled = true;
-        else
-            MSO_radiobutton5.Enabled = false;
-
-        if (MSO_NumberOfKeys[MSO_SelectedOutput] >= 6)
-            MSO_radiobutton6.Enabled = true;
-        else
-            MSO_radiobutton6.Enabled = false;
-
-        num = MSO_SelectedKey[MSO_SelectedOutput];
-        if (num == 1)
-            MSO_radiobutton1.Checked = true;
-        else if (num == 2)
-            MSO_radiobutton2.Checked = true;
-        else if (num == 3)
-            MSO_radiobutton3.Checked = true;
-        else if (num == 4)
-            MSO_radiobutton4.Checked = true;
-        else if (num == 5)
-            MSO_radiobutton5.Checked = true;
-        else if (num == 6)
-            MSO_radiobutton6.Checked = true;
-
-        num = MSO_SelectedOutput;
-        // The list position equals the stored code, so the code selects its own entry.
-        MSO_listboxKeys.SelectedIndex = MSO_KeyData[num, MSO_SelectedKey[num]];
-
-        num = MSO_SelectedOutput;
-        MSO_textboxExplanation.Text = Module1.GetKeyExplanation(MSO_KeyData[num, MSO_SelectedKey[num]]);
-        // Cleared last, after all control changes, so user edits are handled again only from
-        // this point.
-        MSO_Changing = false;
     }
-
-    private void buttonCancel_Click(object sender, EventArgs e)
-    {
-        int pedalNo;
-
-        // The form is hidden rather than closed, so it can be shown again with its state.
-        Hide();
-        pedalNo = Module1.SelectedPedalNo;
-        WriteLog($"Cancel button on Advanced setting for Pedal {pedalNo} was clicked and the form is hiding.");
-
-        GC.KeepAlive(this);
-    }
-
-    /// <summary>
-    /// Appends to FootSwitch.log in the current working directory. This happens only when
-    /// Module1.DebugLogNeeded is set.
-    /// </summary>
-    private void WriteLog(string LogMessage)
-    {
-        StreamWriter text;
-        DateTime now;
-        TimeSpan timespan;
-
-        if (Module1.DebugLogNeeded)
-        {
-            // ASCII encoding writes any non-ASCII character in the message as '?'.
-            text = new StreamWriter(".\\FootSwitch.log", true, Encoding.ASCII);
-
-            now = DateTime.Now;
-            // Only the time of day is logged, so entries from different days cannot be told
-            // apart by time.
-            timespan = now.TimeOfDay;
-            text.Write($"{timespan} {LogMessage}\r\n");
-
-            // The writer is closed on every call, so each entry is on disk before the method
-            // returns.
-            text.Flush();
-            text.Close();
-        }
-
-        GC.KeepAlive(this);
-    }
-}
