@@ -340,9 +340,10 @@ using System.Windows.Forms;
                     while (j <= 6);
                     num2 = i - 1;
                     // The key count comes from the row being moved, and the original count is set
-                    // equal to it. MSO_SelectedKey is not shifted here.
+                    // equal to it. MSO_SelectedKey moves with the row.
                     MSO_NumberOfKeysOriginal[i] = MSO_NumberOfKeys[num2];
                     MSO_NumberOfKeys[i] = MSO_NumberOfKeysOriginal[i];
+                    MSO_SelectedKey[i] = MSO_SelectedKey[num2];
                     i = num2;
                 }
                 while (MSO_listboxOutput.SelectedIndex < i);
@@ -396,6 +397,7 @@ using System.Windows.Forms;
                     num2 = i + 1;
                     MSO_NumberOfKeysOriginal[i] = MSO_NumberOfKeys[num2];
                     MSO_NumberOfKeys[i] = MSO_NumberOfKeysOriginal[i];
+                    MSO_SelectedKey[i] = MSO_SelectedKey[num2];
                     i = num2;
                 }
                 while (i < MSO_NumberOfOutput);
@@ -486,15 +488,16 @@ using System.Windows.Forms;
                 original = MSO_NumberOfKeysOriginal[selectedOutput];
                 if (num < original)
                 {
-                    // Shrinking clears the slot just removed (num+1). Only that one slot is
-                    // cleared, so this relies on the numeric box changing by one step at a time.
-                    MSO_KeyData[selectedOutput, num + 1] = 0;
+                    // Shrinking clears every slot just removed, from num+1 up to the old count.
+                    for (int key = num + 1; key <= original; key++)
+                        MSO_KeyData[selectedOutput, key] = 0;
                 }
-                else if (num > original)
+                else while (num > original)
                 {
-                    // Growing fills the new slot with a default key code that cycles through 30 to
-                    // 39 for each output. After 39 it wraps to 30.
-                    MSO_KeyData[MSO_SelectedOutput, num] = (byte)MSO_NewKeyNumber[selectedOutput];
+                    // Growing fills each new slot, up to num, with a default key code that cycles
+                    // through 30 to 39 for each output. After 39 it wraps to 30.
+                    original = original + 1;
+                    MSO_KeyData[MSO_SelectedOutput, original] = (byte)MSO_NewKeyNumber[selectedOutput];
                     MSO_NewKeyNumber[selectedOutput] = MSO_NewKeyNumber[selectedOutput] + 1;
                     selectedOutput = MSO_SelectedOutput;
                     if (MSO_NewKeyNumber[selectedOutput] > 39)
@@ -581,7 +584,8 @@ using System.Windows.Forms;
                         MessageBox.Show("(UsageID:0)[なし]を選んだ場合、この出力のキー・クリックの数は1に変更されます。\r\n[なし]は何も出力しないという意味です。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         MSO_NumberOfKeysOriginal[MSO_SelectedOutput] = 1;
                         MSO_NumberOfKeys[MSO_SelectedOutput] = 1;
-                        MSO_KeyData[MSO_SelectedOutput, 1] = 0;
+                        for (i = 1; i <= 6; i++)
+                            MSO_KeyData[MSO_SelectedOutput, i] = 0;
                     }
                     else
                         MSO_KeyData[num, 1] = 0;

@@ -73,6 +73,39 @@ public class AdvancedSettingTests
     }
 
     [Fact]
+    public void InsertAndDeleteMoveEachOutputsSelectedKeyWithIt()
+    {
+        Ui.Units("[FS-A]", "pedals=3");
+        formMain Main = Ui.Connect(0);
+        Ui.Click(Main, "buttonSetPedalAdvanced_Click", Ui.Get<Button>(Main, "buttonSetPedal0Advanced"));
+        formAdvancedSettingC Advanced = Ui.Get<formAdvancedSettingC>(Main, "formAdvancedSetting0");
+        ListBox Outputs = Ui.Get<ListBox>(Advanced, "MSO_listboxOutput");
+        NumericUpDown NumberOfKeys = Ui.Get<NumericUpDown>(Advanced, "MSO_numericupdownNumberOfKeys");
+        RadioButton Key3 = Ui.Get<RadioButton>(Advanced, "MSO_radiobutton3");
+
+        // 2番目の出力は3キーで、3番目のキーを選んでおく
+        Ui.Get<TabControl>(Advanced, "tabcontrolOutputMode").SelectedIndex = 8;
+        Ui.Click(Advanced, "MSO_buttonAdd_Click", null);
+        Outputs.SelectedIndex = 1;
+        NumberOfKeys.Value = 2;
+        NumberOfKeys.Value = 3;
+        Key3.Checked = true;
+
+        Outputs.SelectedIndex = 0;
+        Ui.Click(Advanced, "MSO_buttonInsert_Click", null);
+        Outputs.SelectedIndex = 1;
+        Assert.True(Ui.Get<RadioButton>(Advanced, "MSO_radiobutton1").Checked);
+        Outputs.SelectedIndex = 2;
+        Assert.True(Key3.Checked);
+
+        Outputs.SelectedIndex = 0;
+        Ui.Click(Advanced, "MSO_buttonDelete_Click", null);
+        Outputs.SelectedIndex = 1;
+        Assert.True(Key3.Checked);
+        Main.Close();
+    }
+
+    [Fact]
     public void KeyOutputOnlyModifiersNeedsAModifier()
     {
         Ui.Units("[FS-A]", "pedals=3");
