@@ -88,7 +88,7 @@ public partial class formMain : Form
     private formAdvancedSettingC formAdvancedSetting3;
     private formAdvancedSettingC formAdvancedSetting4;
 
-    // frmoStandardSettingC のインスタンスが立っているかどうか
+    // formStandardSettingC のインスタンスが立っているかどうか
     bool StandardSettingExisting0;
     bool StandardSettingExisting1;
     bool StandardSettingExisting2;

@@ -11,8 +11,6 @@ using System.Runtime.ExceptionServices;
 	/// Summary description for formStandardSetting.
 	/// </summary>
 
-	// ここから挿入開始
-
 	public partial class formStandardSettingC : System.Windows.Forms.Form
 	{
 		private System.Boolean K_buttonWriteToFootSwitch_Enabled;
@@ -49,16 +47,16 @@ using System.Runtime.ExceptionServices;
 			//
 			// Required for Windows Form Designer support
 			//
-			bool __cliflag;
+			bool initialized;
 
-			__cliflag = false;
+			initialized = false;
 			// If InitializeComponent throws, the partly built form is disposed before the
 			// exception leaves the constructor.
 			try {
 			InitializeComponent();
-			__cliflag = true;
+			initialized = true;
 			} finally {
-				if (!__cliflag) base.Dispose(
+				if (!initialized) base.Dispose(
 					// '1'
 					true
 				);
@@ -69,11 +67,9 @@ using System.Runtime.ExceptionServices;
 		/// <summary>
 		/// Releases the designer container; Dispose calls this before the base class cleanup.
 		/// </summary>
-		void
-		/*__cppc_finalize override*/
-		ev() {
+		void DisposeComponents() {
 			if (components != null) {
-				((System.IDisposable)(components)).Dispose();
+				components.Dispose();
 			}
 
 			GC.KeepAlive(this);
@@ -87,8 +83,6 @@ using System.Runtime.ExceptionServices;
 		/// </summary>
 		private void InitializeComponent()
 		{
-			// ここから挿入に終了
-
 			this.listboxKeys = new System.Windows.Forms.ListBox();
 			this.buttonWriteToFootSwitch = new System.Windows.Forms.Button();
 			this.buttonCancel = new System.Windows.Forms.Button();
@@ -499,21 +493,19 @@ using System.Runtime.ExceptionServices;
 		/// </summary>
 		private void radiobuttonClick_CheckedChanged(System.Object sender, System.EventArgs e)
 		{
-			System.Boolean CLICK = true;
-
-			if (this.radiobuttonLeftClick.Checked == CLICK)
+			if (this.radiobuttonLeftClick.Checked)
 			{
 				this.M_buttonWriteToFootSwitch_Enabled = true;
 			}
-			else if (this.radiobuttonRightClick.Checked == CLICK)
+			else if (this.radiobuttonRightClick.Checked)
 			{
 				this.M_buttonWriteToFootSwitch_Enabled = true;
 			}
-			else if (this.radiobuttonMiddleClick.Checked == CLICK)
+			else if (this.radiobuttonMiddleClick.Checked)
 			{
 				this.M_buttonWriteToFootSwitch_Enabled = true;
 			}
-			else if (this.radiobuttonDoubleClick.Checked == CLICK)
+			else if (this.radiobuttonDoubleClick.Checked)
 			{
 				this.M_buttonWriteToFootSwitch_Enabled = true;
 			}
@@ -537,9 +529,7 @@ using System.Runtime.ExceptionServices;
 		/// </summary>
 		private void Change_buttonWriteToFootSwitch_Enabled()
 		{
-			System.Int32 SELECTED = this.tabcontrolOutputMode.SelectedIndex;
-
-			switch(SELECTED)
+			switch(this.tabcontrolOutputMode.SelectedIndex)
 			{
 			case 0:
 				this.buttonWriteToFootSwitch.Enabled = this.K_buttonWriteToFootSwitch_Enabled;
@@ -673,9 +663,7 @@ using System.Runtime.ExceptionServices;
 
 		private void buttonCancel_Click(System.Object sender, System.EventArgs e)
 		{
-			System.Int32 PedalNo = Module1.SelectedPedalNo;
-
-			this.WriteLog("Cancel button on Stadard setting for Pedal " + PedalNo.ToString() + " was clicked and the form is closing.");
+			this.WriteLog("Cancel button on Stadard setting for Pedal " + Module1.SelectedPedalNo.ToString() + " was clicked and the form is closing.");
 
 			this.Close();
 		}
@@ -692,9 +680,7 @@ using System.Runtime.ExceptionServices;
 				// Creating an instance of StreamWriter class.
 				System.IO.StreamWriter LogWriter = new System.IO.StreamWriter(".\\FootSwitch.log", true, System.Text.Encoding.ASCII);
 
-				System.TimeSpan NowTime = DateTime.Now.TimeOfDay;
-
-				LogWriter.Write(NowTime + " " + LogMessage + "\r\n");
+				LogWriter.Write(DateTime.Now.TimeOfDay + " " + LogMessage + "\r\n");
 				LogWriter.Flush();
 
 				LogWriter.Close();
@@ -710,9 +696,8 @@ using System.Runtime.ExceptionServices;
 			{
 				try
 				{
-					this.ev();
+					this.DisposeComponents();
 				} finally {
-					// ここから挿入開始
 					base.Dispose(
 						// '1'
 						true
@@ -724,8 +709,4 @@ using System.Runtime.ExceptionServices;
 				base.Dispose(false);
 			}
 		}
-
-		// ここから挿入に終了
 	}
-
-	// ここから挿入に終了
