@@ -281,11 +281,10 @@ public partial class formAdvancedSettingC : Form
         ushort intSpeedIndex = (ushort)Math.Pow(10, thousandLogSpeedIndex / 1000);
         PM_textboxThousandLogSpeedIndex.Text = Convert.ToInt32(thousandLogSpeedIndex).ToString();
 
-        double temp = (uint)intSpeedIndex;
         // Rounds in log space, not linear space: the index whose log is nearer to the scroll
         // position wins. For 1500, log10(31)·1000 ≈ 1491.4 and log10(32)·1000 ≈ 1505.1, so 32 is
         // chosen. A tie goes to the upper value.
-        if (thousandLogSpeedIndex - Math.Log10(temp) * 1000 < (Math.Log10(temp + 1) * 1000) - thousandLogSpeedIndex)
+        if (thousandLogSpeedIndex - Math.Log10(intSpeedIndex) * 1000 < (Math.Log10(intSpeedIndex + 1) * 1000) - thousandLogSpeedIndex)
         {
             PM_SpeedIndex = intSpeedIndex;
         }
@@ -294,11 +293,10 @@ public partial class formAdvancedSettingC : Form
             PM_SpeedIndex = (ushort)(intSpeedIndex + 1);
         }
 
-        decimal decimalSpeedIndex = (decimal)PM_SpeedIndex;
         // Setting the spinner raises its ValueChanged handler when the value differs. That handler
         // writes the scrollbar back from the rounded index, so 1500 is moved to 1505 (the log of
         // 32). The scrollbar always settles on a position that matches a whole index.
-        PM_numericupdownSpeedIndex.Value = decimalSpeedIndex;
+        PM_numericupdownSpeedIndex.Value = PM_SpeedIndex;
         GC.KeepAlive(this);
     }
 
@@ -306,15 +304,13 @@ public partial class formAdvancedSettingC : Form
     {
         // The cast truncates any fractional part of the spinner value. The spinner is the source
         // of truth; the scrollbar and text box only mirror it.
-        ushort intSpeedIndex = (ushort)PM_numericupdownSpeedIndex.Value;
-        PM_SpeedIndex = intSpeedIndex;
+        PM_SpeedIndex = (ushort)PM_numericupdownSpeedIndex.Value;
 
         // Inverse of the scroll mapping, rounded half up: 32 gives 1505.15 + 0.5, truncated to
         // 1505. The result must lie within the scrollbar's Minimum and Maximum, or the assignment
         // throws.
-        PM_hscrollbarThousandLogSpeedIndex.Value = (int)(Math.Log10((uint)intSpeedIndex) * 1000 + 0.5);
-        int thousandLogSpeedIndex = PM_hscrollbarThousandLogSpeedIndex.Value;
-        PM_textboxThousandLogSpeedIndex.Text = thousandLogSpeedIndex.ToString();
+        PM_hscrollbarThousandLogSpeedIndex.Value = (int)(Math.Log10(PM_SpeedIndex) * 1000 + 0.5);
+        PM_textboxThousandLogSpeedIndex.Text = PM_hscrollbarThousandLogSpeedIndex.Value.ToString();
         GC.KeepAlive(this);
     }
 
@@ -363,8 +359,7 @@ public partial class formAdvancedSettingC : Form
         ushort intAccelerationIndex = (ushort)Math.Pow(10, thousandLogAccelerationIndex / 1000);
         PM_textboxThousandLogAccelerationIndex.Text = Convert.ToInt32(thousandLogAccelerationIndex).ToString();
 
-        double temp = (uint)intAccelerationIndex;
-        if (thousandLogAccelerationIndex - Math.Log10(temp) * 1000 < (Math.Log10(temp + 1) * 1000) - thousandLogAccelerationIndex)
+        if (thousandLogAccelerationIndex - Math.Log10(intAccelerationIndex) * 1000 < (Math.Log10(intAccelerationIndex + 1) * 1000) - thousandLogAccelerationIndex)
         {
             PM_AccelerationIndex = intAccelerationIndex;
         }
@@ -373,8 +368,7 @@ public partial class formAdvancedSettingC : Form
             PM_AccelerationIndex = (ushort)(intAccelerationIndex + 1);
         }
 
-        decimal decimalAccelerationIndex = (decimal)PM_AccelerationIndex;
-        PM_numericupdownAccelerationIndex.Value = decimalAccelerationIndex;
+        PM_numericupdownAccelerationIndex.Value = PM_AccelerationIndex;
         GC.KeepAlive(this);
     }
 
@@ -383,12 +377,10 @@ public partial class formAdvancedSettingC : Form
     /// </summary>
     private void PM_numericupdownAccelerationIndex_ValueChanged(object sender, EventArgs e)
     {
-        ushort intAccelerationIndex = (ushort)PM_numericupdownAccelerationIndex.Value;
-        PM_AccelerationIndex = intAccelerationIndex;
+        PM_AccelerationIndex = (ushort)PM_numericupdownAccelerationIndex.Value;
 
-        PM_hscrollbarThousandLogAccelerationIndex.Value = (int)(Math.Log10((uint)intAccelerationIndex) * 1000 + 0.5);
-        int thousandLogAccelerationIndex = PM_hscrollbarThousandLogAccelerationIndex.Value;
-        PM_textboxThousandLogAccelerationIndex.Text = thousandLogAccelerationIndex.ToString();
+        PM_hscrollbarThousandLogAccelerationIndex.Value = (int)(Math.Log10(PM_AccelerationIndex) * 1000 + 0.5);
+        PM_textboxThousandLogAccelerationIndex.Text = PM_hscrollbarThousandLogAccelerationIndex.Value.ToString();
         GC.KeepAlive(this);
     }
 
@@ -420,8 +412,7 @@ public partial class formAdvancedSettingC : Form
         ushort intSpeedIndex = (ushort)Math.Pow(10, thousandLogSpeedIndex / 1000);
         WR_textboxThousandLogSpeedIndex.Text = Convert.ToInt32(thousandLogSpeedIndex).ToString();
 
-        double temp = (uint)intSpeedIndex;
-        if (thousandLogSpeedIndex - Math.Log10(temp) * 1000 < (Math.Log10(temp + 1) * 1000) - thousandLogSpeedIndex)
+        if (thousandLogSpeedIndex - Math.Log10(intSpeedIndex) * 1000 < (Math.Log10(intSpeedIndex + 1) * 1000) - thousandLogSpeedIndex)
         {
             WR_SpeedIndex = intSpeedIndex;
         }
@@ -430,8 +421,7 @@ public partial class formAdvancedSettingC : Form
             WR_SpeedIndex = (ushort)(intSpeedIndex + 1);
         }
 
-        decimal decimalSpeedIndex = (decimal)WR_SpeedIndex;
-        WR_numericupdownSpeedIndex.Value = decimalSpeedIndex;
+        WR_numericupdownSpeedIndex.Value = WR_SpeedIndex;
         GC.KeepAlive(this);
     }
 
@@ -441,12 +431,10 @@ public partial class formAdvancedSettingC : Form
     /// </summary>
     private void WR_numericupdownSpeedIndex_ValueChanged(object sender, EventArgs e)
     {
-        ushort intSpeedIndex = (ushort)WR_numericupdownSpeedIndex.Value;
-        WR_SpeedIndex = intSpeedIndex;
+        WR_SpeedIndex = (ushort)WR_numericupdownSpeedIndex.Value;
 
-        WR_hscrollbarThousandLogSpeedIndex.Value = (int)(Math.Log10((uint)intSpeedIndex) * 1000 + 0.5);
-        int thousandLogSpeedIndex = WR_hscrollbarThousandLogSpeedIndex.Value;
-        WR_textboxThousandLogSpeedIndex.Text = thousandLogSpeedIndex.ToString();
+        WR_hscrollbarThousandLogSpeedIndex.Value = (int)(Math.Log10(WR_SpeedIndex) * 1000 + 0.5);
+        WR_textboxThousandLogSpeedIndex.Text = WR_hscrollbarThousandLogSpeedIndex.Value.ToString();
         GC.KeepAlive(this);
     }
 
@@ -493,8 +481,7 @@ public partial class formAdvancedSettingC : Form
         ushort intAccelerationIndex = (ushort)Math.Pow(10, thousandLogAccelerationIndex / 1000);
         WR_textboxThousandLogAccelerationIndex.Text = Convert.ToInt32(thousandLogAccelerationIndex).ToString();
 
-        double temp = (uint)intAccelerationIndex;
-        if (thousandLogAccelerationIndex - Math.Log10(temp) * 1000 < (Math.Log10(temp + 1) * 1000) - thousandLogAccelerationIndex)
+        if (thousandLogAccelerationIndex - Math.Log10(intAccelerationIndex) * 1000 < (Math.Log10(intAccelerationIndex + 1) * 1000) - thousandLogAccelerationIndex)
         {
             WR_AccelerationIndex = intAccelerationIndex;
         }
@@ -503,8 +490,7 @@ public partial class formAdvancedSettingC : Form
             WR_AccelerationIndex = (ushort)(intAccelerationIndex + 1);
         }
 
-        decimal decimalAccelerationIndex = (decimal)WR_AccelerationIndex;
-        WR_numericupdownAccelerationIndex.Value = decimalAccelerationIndex;
+        WR_numericupdownAccelerationIndex.Value = WR_AccelerationIndex;
         GC.KeepAlive(this);
     }
 
@@ -513,12 +499,10 @@ public partial class formAdvancedSettingC : Form
     /// </summary>
     private void WR_numericupdownAccelerationIndex_ValueChanged(object sender, EventArgs e)
     {
-        ushort intAccelerationIndex = (ushort)WR_numericupdownAccelerationIndex.Value;
-        WR_AccelerationIndex = intAccelerationIndex;
+        WR_AccelerationIndex = (ushort)WR_numericupdownAccelerationIndex.Value;
 
-        WR_hscrollbarThousandLogAccelerationIndex.Value = (int)(Math.Log10((uint)intAccelerationIndex) * 1000 + 0.5);
-        int thousandLogAccelerationIndex = WR_hscrollbarThousandLogAccelerationIndex.Value;
-        WR_textboxThousandLogAccelerationIndex.Text = thousandLogAccelerationIndex.ToString();
+        WR_hscrollbarThousandLogAccelerationIndex.Value = (int)(Math.Log10(WR_AccelerationIndex) * 1000 + 0.5);
+        WR_textboxThousandLogAccelerationIndex.Text = WR_hscrollbarThousandLogAccelerationIndex.Value.ToString();
         GC.KeepAlive(this);
     }
 
@@ -690,8 +674,7 @@ public partial class formAdvancedSettingC : Form
         ushort intSpeedIndex = (ushort)Math.Pow(10, thousandLogSpeedIndex / 1000);
         CKO_textboxThousandLogSpeedIndex.Text = Convert.ToInt32(thousandLogSpeedIndex).ToString();
 
-        double temp = (uint)intSpeedIndex;
-        if (thousandLogSpeedIndex - Math.Log10(temp) * 1000 < (Math.Log10(temp + 1) * 1000) - thousandLogSpeedIndex)
+        if (thousandLogSpeedIndex - Math.Log10(intSpeedIndex) * 1000 < (Math.Log10(intSpeedIndex + 1) * 1000) - thousandLogSpeedIndex)
         {
             CKO_SpeedIndex = intSpeedIndex;
         }
@@ -702,8 +685,7 @@ public partial class formAdvancedSettingC : Form
 
         // This spinner shows the speed index divided by MAGNIFICATION with one decimal, so an
         // index of 32 appears as 3.2. The field keeps the undivided integer.
-        decimal decimalSpeedIndexDividedBy10 = Math.Round((decimal)CKO_SpeedIndex / MAGNIFICATION, 1);
-        CKO_numericupdownSpeedIndexDivided.Value = decimalSpeedIndexDividedBy10;
+        CKO_numericupdownSpeedIndexDivided.Value = Math.Round((decimal)CKO_SpeedIndex / MAGNIFICATION, 1);
         GC.KeepAlive(this);
     }
 
@@ -712,12 +694,10 @@ public partial class formAdvancedSettingC : Form
         const int MAGNIFICATION = 10;
         // Multiplies back by MAGNIFICATION before truncating, so 3.2 becomes 32. A spinner with
         // more than one decimal place would lose the extra digits here.
-        ushort intSpeedIndex = (ushort)(CKO_numericupdownSpeedIndexDivided.Value * MAGNIFICATION);
-        CKO_SpeedIndex = intSpeedIndex;
+        CKO_SpeedIndex = (ushort)(CKO_numericupdownSpeedIndexDivided.Value * MAGNIFICATION);
 
-        CKO_hscrollbarThousandLogSpeedIndex.Value = (int)(Math.Log10((uint)intSpeedIndex) * 1000 + 0.5);
-        int thousandLogSpeedIndex = CKO_hscrollbarThousandLogSpeedIndex.Value;
-        CKO_textboxThousandLogSpeedIndex.Text = thousandLogSpeedIndex.ToString();
+        CKO_hscrollbarThousandLogSpeedIndex.Value = (int)(Math.Log10(CKO_SpeedIndex) * 1000 + 0.5);
+        CKO_textboxThousandLogSpeedIndex.Text = CKO_hscrollbarThousandLogSpeedIndex.Value.ToString();
         GC.KeepAlive(this);
     }
 
@@ -764,8 +744,7 @@ public partial class formAdvancedSettingC : Form
         ushort intAccelerationIndex = (ushort)Math.Pow(10, thousandLogAccelerationIndex / 1000);
         CKO_textboxThousandLogAccelerationIndex.Text = Convert.ToInt32(thousandLogAccelerationIndex).ToString();
 
-        double temp = (uint)intAccelerationIndex;
-        if (thousandLogAccelerationIndex - Math.Log10(temp) * 1000 < (Math.Log10(temp + 1) * 1000) - thousandLogAccelerationIndex)
+        if (thousandLogAccelerationIndex - Math.Log10(intAccelerationIndex) * 1000 < (Math.Log10(intAccelerationIndex + 1) * 1000) - thousandLogAccelerationIndex)
         {
             CKO_AccelerationIndex = intAccelerationIndex;
         }
@@ -774,19 +753,16 @@ public partial class formAdvancedSettingC : Form
             CKO_AccelerationIndex = (ushort)(intAccelerationIndex + 1);
         }
 
-        decimal decimalAccelerationIndex = (decimal)CKO_AccelerationIndex;
-        CKO_numericupdownAccelerationIndex.Value = decimalAccelerationIndex;
+        CKO_numericupdownAccelerationIndex.Value = CKO_AccelerationIndex;
         GC.KeepAlive(this);
     }
 
     private void CKO_numericupdownAccelerationIndex_ValueChanged(object sender, EventArgs e)
     {
-        ushort intAccelerationIndex = (ushort)CKO_numericupdownAccelerationIndex.Value;
-        CKO_AccelerationIndex = intAccelerationIndex;
+        CKO_AccelerationIndex = (ushort)CKO_numericupdownAccelerationIndex.Value;
 
-        CKO_hscrollbarThousandLogAccelerationIndex.Value = (int)(Math.Log10((uint)intAccelerationIndex) * 1000 + 0.5);
-        int thousandLogAccelerationIndex = CKO_hscrollbarThousandLogAccelerationIndex.Value;
-        CKO_textboxThousandLogAccelerationIndex.Text = thousandLogAccelerationIndex.ToString();
+        CKO_hscrollbarThousandLogAccelerationIndex.Value = (int)(Math.Log10(CKO_AccelerationIndex) * 1000 + 0.5);
+        CKO_textboxThousandLogAccelerationIndex.Text = CKO_hscrollbarThousandLogAccelerationIndex.Value.ToString();
         GC.KeepAlive(this);
     }
 
@@ -819,8 +795,7 @@ public partial class formAdvancedSettingC : Form
         ushort intSpeedIndex = (ushort)Math.Pow(10, thousandLogSpeedIndex / 1000);
         CC_textboxThousandLogSpeedIndex.Text = Convert.ToInt32(thousandLogSpeedIndex).ToString();
 
-        double temp = (uint)intSpeedIndex;
-        if (thousandLogSpeedIndex - Math.Log10(temp) * 1000 < (Math.Log10(temp + 1) * 1000) - thousandLogSpeedIndex)
+        if (thousandLogSpeedIndex - Math.Log10(intSpeedIndex) * 1000 < (Math.Log10(intSpeedIndex + 1) * 1000) - thousandLogSpeedIndex)
         {
             CC_SpeedIndex = intSpeedIndex;
         }
@@ -831,8 +806,7 @@ public partial class formAdvancedSettingC : Form
 
         // Same one-decimal scaling as the CKO speed spinner: the field holds the whole index and
         // the spinner shows it divided by 10.
-        decimal decimalSpeedIndexDividedBy10 = Math.Round((decimal)CC_SpeedIndex / MAGNIFICATION, 1);
-        CC_numericupdownSpeedIndexDivided.Value = decimalSpeedIndexDividedBy10;
+        CC_numericupdownSpeedIndexDivided.Value = Math.Round((decimal)CC_SpeedIndex / MAGNIFICATION, 1);
         GC.KeepAlive(this);
     }
 
@@ -841,12 +815,10 @@ public partial class formAdvancedSettingC : Form
         const int MAGNIFICATION = 10;
         // Reverses the divide-by-10 display; 3.2 gives an index of 32, and the scrollbar is then
         // set to 1505.
-        ushort intSpeedIndex = (ushort)(CC_numericupdownSpeedIndexDivided.Value * MAGNIFICATION);
-        CC_SpeedIndex = intSpeedIndex;
+        CC_SpeedIndex = (ushort)(CC_numericupdownSpeedIndexDivided.Value * MAGNIFICATION);
 
-        CC_hscrollbarThousandLogSpeedIndex.Value = (int)(Math.Log10((uint)intSpeedIndex) * 1000 + 0.5);
-        int thousandLogSpeedIndex = CC_hscrollbarThousandLogSpeedIndex.Value;
-        CC_textboxThousandLogSpeedIndex.Text = thousandLogSpeedIndex.ToString();
+        CC_hscrollbarThousandLogSpeedIndex.Value = (int)(Math.Log10(CC_SpeedIndex) * 1000 + 0.5);
+        CC_textboxThousandLogSpeedIndex.Text = CC_hscrollbarThousandLogSpeedIndex.Value.ToString();
         GC.KeepAlive(this);
     }
 
