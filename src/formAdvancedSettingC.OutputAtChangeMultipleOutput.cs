@@ -12,33 +12,26 @@ using System.Windows.Forms;
         /// </summary>
         private void CC_hscrollbarThousandLogAccelerationIndex_Scroll(object sender, ScrollEventArgs e)
         {
-            ushort num;
-            double num2;
-            double num3;
-            decimal value;
-            int thousandLog;
+            ushort intAccelerationIndex;
+            double thousandLogAccelerationIndex;
 
             CC_hscrollbarThousandLogAccelerationIndex.Value = e.NewValue;
-            num2 = thousandLog = CC_hscrollbarThousandLogAccelerationIndex.Value;
-            CC_textboxThousandLogAccelerationIndex.Text = thousandLog.ToString();
-            num3 = num2;
+            thousandLogAccelerationIndex = CC_hscrollbarThousandLogAccelerationIndex.Value;
+            CC_textboxThousandLogAccelerationIndex.Text = CC_hscrollbarThousandLogAccelerationIndex.Value.ToString();
             // Converts the slider's thousandths-of-a-decade value back to an index. For example,
-            // 1500 gives 10^1.5 = 31.62, which truncates to 31. The result is masked to 16 bits so
-            // the ushort cast keeps only the low part.
-            num = (ushort)((uint)Math.Pow(10.0, num2 / 1000.0) & 65535u);
-            num2 = num;
+            // 1500 gives 10^1.5 = 31.62, which truncates to 31.
+            intAccelerationIndex = (ushort)Math.Pow(10.0, thousandLogAccelerationIndex / 1000.0);
             // Rounds to whichever integer lies nearer on the log scale, not the linear one. For
             // 1500, log10(31)*1000 = 1491.36 is 8.64 away and log10(32)*1000 = 1505.15 is 5.15
             // away, so 32 is chosen.
-            if (num3 - Math.Log10(num2) * 1000.0 < Math.Log10(num2 + 1.0) * 1000.0 - num3)
-                CC_AccelerationIndex = (ushort)num;
+            if (thousandLogAccelerationIndex - Math.Log10(intAccelerationIndex) * 1000.0 < Math.Log10(intAccelerationIndex + 1.0) * 1000.0 - thousandLogAccelerationIndex)
+                CC_AccelerationIndex = intAccelerationIndex;
             else
-                CC_AccelerationIndex = (ushort)(num + 1);
+                CC_AccelerationIndex = (ushort)(intAccelerationIndex + 1);
 
-            value = ((int)CC_AccelerationIndex);
             // Setting Value raises ValueChanged whenever the value differs. That handler then
             // snaps the slider to the rounded log of the chosen index, so 1500 becomes 1505.
-            CC_numericupdownAccelerationIndex.Value = value;
+            CC_numericupdownAccelerationIndex.Value = CC_AccelerationIndex;
 
             GC.KeepAlive(this);
         }
@@ -49,16 +42,11 @@ using System.Windows.Forms;
         /// </summary>
         private void CC_numericupdownAccelerationIndex_ValueChanged(object sender, EventArgs e)
         {
-            ushort num;
-            int thousandLog;
-
-            num = (ushort)CC_numericupdownAccelerationIndex.Value;
-            CC_AccelerationIndex = num;
+            CC_AccelerationIndex = (ushort)CC_numericupdownAccelerationIndex.Value;
             // Adding 0.5 before the int cast rounds to the nearest thousandth. For index 32,
             // 1505.15 + 0.5 truncates to 1505.
-            CC_hscrollbarThousandLogAccelerationIndex.Value = (int)(Math.Log10(num) * 1000.0 + 0.5);
-            thousandLog = CC_hscrollbarThousandLogAccelerationIndex.Value;
-            CC_textboxThousandLogAccelerationIndex.Text = thousandLog.ToString();
+            CC_hscrollbarThousandLogAccelerationIndex.Value = (int)(Math.Log10(CC_AccelerationIndex) * 1000.0 + 0.5);
+            CC_textboxThousandLogAccelerationIndex.Text = CC_hscrollbarThousandLogAccelerationIndex.Value.ToString();
 
             GC.KeepAlive(this);
         }
@@ -287,26 +275,23 @@ using System.Windows.Forms;
         /// </summary>
         private void MSO_buttonAdd_Click(object sender, EventArgs e)
         {
-            int num;
-            byte num2;
+            int key;
 
-            int newNumberOfOutput = MSO_NumberOfOutput + 1;
-            MSO_NumberOfOutput = newNumberOfOutput;
-            MSO_KeyData[newNumberOfOutput - 1, 0] = 0;
+            MSO_NumberOfOutput = MSO_NumberOfOutput + 1;
+            MSO_KeyData[MSO_NumberOfOutput - 1, 0] = 0;
             MSO_KeyData[MSO_NumberOfOutput - 1, 1] = MSO_NewOutputCharacter;
             // The default first key of a new output cycles through 4 to 29. After 29 it wraps back
             // to 4, so consecutive new outputs get different defaults.
-            num2 = (byte)(MSO_NewOutputCharacter + (byte)1);
-            MSO_NewOutputCharacter = num2;
-            if ((uint)num2 > 29u)
+            MSO_NewOutputCharacter = (byte)(MSO_NewOutputCharacter + 1);
+            if (MSO_NewOutputCharacter > 29)
                 MSO_NewOutputCharacter = 4;
-            num = 2;
+            key = 2;
             do
             {
-                MSO_KeyData[MSO_NumberOfOutput - 1, num] = 0;
-                num = num + 1;
+                MSO_KeyData[MSO_NumberOfOutput - 1, key] = 0;
+                key = key + 1;
             }
-            while (num <= 6);
+            while (key <= 6);
             MSO_NumberOfKeysOriginal[MSO_NumberOfOutput - 1] = 1;
             MSO_NumberOfKeys[MSO_NumberOfOutput - 1] = 1;
             MSO_SelectedKey[MSO_NumberOfOutput - 1] = 1;
@@ -322,9 +307,7 @@ using System.Windows.Forms;
         {
             int i;
             int j;
-            int num;
-            byte num3;
-            int num2;
+            int key;
 
             i = ++MSO_NumberOfOutput - 1;
             if (MSO_listboxOutput.SelectedIndex < i)
@@ -338,13 +321,12 @@ using System.Windows.Forms;
                         ++j;
                     }
                     while (j <= 6);
-                    num2 = i - 1;
                     // The key count comes from the row being moved, and the original count is set
                     // equal to it. MSO_SelectedKey moves with the row.
-                    MSO_NumberOfKeysOriginal[i] = MSO_NumberOfKeys[num2];
+                    MSO_NumberOfKeysOriginal[i] = MSO_NumberOfKeys[i - 1];
                     MSO_NumberOfKeys[i] = MSO_NumberOfKeysOriginal[i];
-                    MSO_SelectedKey[i] = MSO_SelectedKey[num2];
-                    i = num2;
+                    MSO_SelectedKey[i] = MSO_SelectedKey[i - 1];
+                    i = i - 1;
                 }
                 while (MSO_listboxOutput.SelectedIndex < i);
             }
@@ -353,18 +335,17 @@ using System.Windows.Forms;
             // MSO_buttonAdd_Click.
             MSO_KeyData[MSO_listboxOutput.SelectedIndex, 0] = 0;
             MSO_KeyData[MSO_listboxOutput.SelectedIndex, 1] = MSO_NewOutputCharacter;
-            num3 = (byte)(MSO_NewOutputCharacter + (byte)1);
-            MSO_NewOutputCharacter = num3;
-            if ((uint)num3 > 29u)
+            MSO_NewOutputCharacter = (byte)(MSO_NewOutputCharacter + 1);
+            if (MSO_NewOutputCharacter > 29)
                 MSO_NewOutputCharacter = 4;
-            num = 2;
+            key = 2;
 
             do
             {
-                MSO_KeyData[MSO_listboxOutput.SelectedIndex, num] = 0;
-                num = num + 1;
+                MSO_KeyData[MSO_listboxOutput.SelectedIndex, key] = 0;
+                key = key + 1;
             }
-            while (num <= 6);
+            while (key <= 6);
             MSO_NumberOfKeysOriginal[MSO_listboxOutput.SelectedIndex] = 1;
             MSO_NumberOfKeys[MSO_listboxOutput.SelectedIndex] = 1;
             MSO_SelectedKey[MSO_listboxOutput.SelectedIndex] = 1;
@@ -379,62 +360,54 @@ using System.Windows.Forms;
         private void MSO_buttonDelete_Click(object sender, EventArgs e)
         {
             int i;
-            int num;
-            int num2;
+            int j;
 
             i = MSO_listboxOutput.SelectedIndex;
             if (i < --MSO_NumberOfOutput)
             {
                 do
                 {
-                    num = 0;
+                    j = 0;
                     do
                     {
-                        MSO_KeyData[i, num] = MSO_KeyData[i + 1, num];
-                        ++num;
+                        MSO_KeyData[i, j] = MSO_KeyData[i + 1, j];
+                        ++j;
                     }
-                    while (num <= 6);
-                    num2 = i + 1;
-                    MSO_NumberOfKeysOriginal[i] = MSO_NumberOfKeys[num2];
+                    while (j <= 6);
+                    MSO_NumberOfKeysOriginal[i] = MSO_NumberOfKeys[i + 1];
                     MSO_NumberOfKeys[i] = MSO_NumberOfKeysOriginal[i];
-                    MSO_SelectedKey[i] = MSO_SelectedKey[num2];
-                    i = num2;
+                    MSO_SelectedKey[i] = MSO_SelectedKey[i + 1];
+                    i = i + 1;
                 }
                 while (i < MSO_NumberOfOutput);
             }
 
-            num = 0;
+            j = 0;
             do
             {
-                MSO_KeyData[MSO_NumberOfOutput, num] = 0;
-                num = num + 1;
+                MSO_KeyData[MSO_NumberOfOutput, j] = 0;
+                j = j + 1;
             }
-            while (num <= 6);
+            while (j <= 6);
             MSO_NumberOfKeysOriginal[MSO_NumberOfOutput] = 1;
             MSO_NumberOfKeys[MSO_NumberOfOutput] = 1;
             MSO_SelectedKey[MSO_NumberOfOutput] = 1;
-            num = MSO_NumberOfOutput;
             // If the selection pointed at or past the removed tail, it is moved to the new last
             // output. This keeps MSO_SelectedOutput inside 0..count-1 for MSO_SetControls.
-            if (num <= MSO_SelectedOutput)
-                MSO_SelectedOutput = num - 1;
+            if (MSO_NumberOfOutput <= MSO_SelectedOutput)
+                MSO_SelectedOutput = MSO_NumberOfOutput - 1;
             MSO_SetControls();
         }
 
         private void MSO_numericupdownIntervalTime_ValueChanged(object sender, EventArgs e)
         {
-            int value;
-            decimal decimalValue;
-
-            value = 0;
             // The flag skips the warning exactly once, for the change raised while the form loads
             // with zero. Later changes to zero show it.
             if (MSO_IntervalTimeIsZeroWhenFormIsLoaded == true)
                 MSO_IntervalTimeIsZeroWhenFormIsLoaded = false;
             else
             {
-                decimalValue = (decimal)value;
-                if (MSO_numericupdownIntervalTime.Value == decimalValue)
+                if (MSO_numericupdownIntervalTime.Value == 0)
                     MessageBox.Show("間の時間をゼロにすると、キー出力に変化がない場合はキーボードで対応するキーを押し続けたのと同じになり、出力頻度は下がります。\r\nキー出力に変化がある場合は出力頻度は高くなります。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 GC.KeepAlive(this);
             }
@@ -462,49 +435,46 @@ using System.Windows.Forms;
         /// </summary>
         private void MSO_numericupdownNumberOfKeys_ValueChanged(object sender, EventArgs e)
         {
-            int num;
-            int selectedOutput;
+            int numberOfKeys;
             int original;
 
             if (MSO_Changing == false)
             {
-                num = (int)MSO_numericupdownNumberOfKeys.Value;
-                MSO_NumberOfKeys[MSO_SelectedOutput] = num;
+                numberOfKeys = (int)MSO_numericupdownNumberOfKeys.Value;
+                MSO_NumberOfKeys[MSO_SelectedOutput] = numberOfKeys;
                 // A first key of 0 means "no output". Such an output is forced back to a single
                 // key, and the code then carries on with a count of 1.
                 if (MSO_KeyData[MSO_SelectedOutput, 1] == 0)
                 {
                     MessageBox.Show("ある出力に(UsageID:0)[なし]を設定した場合、この出力のキー・クリックの数は2以上に変更できません。\r\n[なし]は何も出力しないという意味です。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    num = 1;
-                    MSO_NumberOfKeys[MSO_SelectedOutput] = num;
+                    numberOfKeys = 1;
+                    MSO_NumberOfKeys[MSO_SelectedOutput] = numberOfKeys;
                 }
 
-                selectedOutput = MSO_SelectedOutput;
                 // The key being edited must not point past the new count. For example, going from
                 // 3 keys to 2 while key 3 is selected moves the selection to key 2.
-                if (num < MSO_SelectedKey[selectedOutput])
-                    MSO_SelectedKey[selectedOutput] = num;
-                selectedOutput = MSO_SelectedOutput;
-                original = MSO_NumberOfKeysOriginal[selectedOutput];
-                if (num < original)
+                if (numberOfKeys < MSO_SelectedKey[MSO_SelectedOutput])
+                    MSO_SelectedKey[MSO_SelectedOutput] = numberOfKeys;
+                original = MSO_NumberOfKeysOriginal[MSO_SelectedOutput];
+                if (numberOfKeys < original)
                 {
-                    // Shrinking clears every slot just removed, from num+1 up to the old count.
-                    for (int key = num + 1; key <= original; key++)
-                        MSO_KeyData[selectedOutput, key] = 0;
+                    // Shrinking clears every slot just removed, from numberOfKeys+1 up to the old
+                    // count.
+                    for (int key = numberOfKeys + 1; key <= original; key++)
+                        MSO_KeyData[MSO_SelectedOutput, key] = 0;
                 }
-                else while (num > original)
+                else while (numberOfKeys > original)
                 {
-                    // Growing fills each new slot, up to num, with a default key code that cycles
-                    // through 30 to 39 for each output. After 39 it wraps to 30.
+                    // Growing fills each new slot, up to numberOfKeys, with a default key code that
+                    // cycles through 30 to 39 for each output. After 39 it wraps to 30.
                     original = original + 1;
-                    MSO_KeyData[MSO_SelectedOutput, original] = (byte)MSO_NewKeyNumber[selectedOutput];
-                    MSO_NewKeyNumber[selectedOutput] = MSO_NewKeyNumber[selectedOutput] + 1;
-                    selectedOutput = MSO_SelectedOutput;
-                    if (MSO_NewKeyNumber[selectedOutput] > 39)
-                        MSO_NewKeyNumber[selectedOutput] = 30;
+                    MSO_KeyData[MSO_SelectedOutput, original] = (byte)MSO_NewKeyNumber[MSO_SelectedOutput];
+                    MSO_NewKeyNumber[MSO_SelectedOutput] = MSO_NewKeyNumber[MSO_SelectedOutput] + 1;
+                    if (MSO_NewKeyNumber[MSO_SelectedOutput] > 39)
+                        MSO_NewKeyNumber[MSO_SelectedOutput] = 30;
                 }
 
-                MSO_NumberOfKeysOriginal[MSO_SelectedOutput] = num;
+                MSO_NumberOfKeysOriginal[MSO_SelectedOutput] = numberOfKeys;
                 MSO_SetControls();
             }
         }
@@ -565,10 +535,9 @@ using System.Windows.Forms;
         /// </summary>
         private void MSO_listboxKeys_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int num;
+            int key;
             int clickCode = 232;
             bool redundant = false;
-            int i;
 
             if (MSO_Changing != true)
             {
@@ -576,19 +545,18 @@ using System.Windows.Forms;
                 // the output back to one key.
                 if (MSO_listboxKeys.SelectedIndex == 0)
                 {
-                    num = MSO_SelectedOutput;
-                    if (MSO_SelectedKey[num] != 1)
+                    if (MSO_SelectedKey[MSO_SelectedOutput] != 1)
                         MessageBox.Show("(UsageID:0)[なし]を選ぶことができるのは、1番目のキー・クリックだけです。\r\n[なし]は何も出力しないという意味です。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    else if (MSO_NumberOfKeys[num] != 1)
+                    else if (MSO_NumberOfKeys[MSO_SelectedOutput] != 1)
                     {
                         MessageBox.Show("(UsageID:0)[なし]を選んだ場合、この出力のキー・クリックの数は1に変更されます。\r\n[なし]は何も出力しないという意味です。", "ELNEBEX FootSwitch", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         MSO_NumberOfKeysOriginal[MSO_SelectedOutput] = 1;
                         MSO_NumberOfKeys[MSO_SelectedOutput] = 1;
-                        for (i = 1; i <= 6; i++)
-                            MSO_KeyData[MSO_SelectedOutput, i] = 0;
+                        for (key = 1; key <= 6; key++)
+                            MSO_KeyData[MSO_SelectedOutput, key] = 0;
                     }
                     else
-                        MSO_KeyData[num, 1] = 0;
+                        MSO_KeyData[MSO_SelectedOutput, 1] = 0;
                 }
                 else if (MSO_listboxKeys.SelectedIndex > 231)
                 {
@@ -600,22 +568,21 @@ using System.Windows.Forms;
                     {
                         if (MSO_listboxKeys.SelectedIndex == clickCode || MSO_listboxKeys.SelectedIndex == clickCode + 1)
                         {
-                            num = 1;
+                            key = 1;
                             do
                             {
-                                i = MSO_SelectedOutput;
                                 // The slot being edited is skipped, so replacing a code with the
                                 // other code of its own pair is allowed.
-                                if (num != MSO_SelectedKey[i])
+                                if (key != MSO_SelectedKey[MSO_SelectedOutput])
                                 {
-                                    if (MSO_KeyData[i, num] == clickCode || MSO_KeyData[MSO_SelectedOutput, num] == clickCode + 1)
+                                    if (MSO_KeyData[MSO_SelectedOutput, key] == clickCode || MSO_KeyData[MSO_SelectedOutput, key] == clickCode + 1)
                                     {
                                         redundant = true;
                                     }
                                 }
-                                num = num + 1;
+                                key = key + 1;
                             }
-                            while (num <= 6);
+                            while (key <= 6);
                         }
                         clickCode = clickCode + 2;
                     }
@@ -627,14 +594,12 @@ using System.Windows.Forms;
                     }
                     else
                     {
-                        i = MSO_SelectedOutput;
-                        MSO_KeyData[i, MSO_SelectedKey[i]] = (byte)MSO_listboxKeys.SelectedIndex;
+                        MSO_KeyData[MSO_SelectedOutput, MSO_SelectedKey[MSO_SelectedOutput]] = (byte)MSO_listboxKeys.SelectedIndex;
                     }
                 }
                 else if (MSO_listboxKeys.SelectedIndex != -1)
                 {
-                    i = MSO_SelectedOutput;
-                    MSO_KeyData[i, MSO_SelectedKey[i]] = (byte)MSO_listboxKeys.SelectedIndex;
+                    MSO_KeyData[MSO_SelectedOutput, MSO_SelectedKey[MSO_SelectedOutput]] = (byte)MSO_listboxKeys.SelectedIndex;
                 }
 
                 // Always refreshes, which also puts the list selection back to the stored code
@@ -649,41 +614,40 @@ using System.Windows.Forms;
         /// </summary>
         private void MSO_SetControls()
         {
-            int num;
+            int output;
             int keyIndex;
-            int numberOfKeys;
 
             MSO_Changing = true;
             MSO_listboxOutput.Items.Clear();
-            num = 0;
+            output = 0;
 
             if (MSO_NumberOfOutput > 0)
             {
                 do
                 {
-                    string moji = Module1.GetModifierName(MSO_KeyData[num, 0]);
+                    string moji = Module1.GetModifierName(MSO_KeyData[output, 0]);
                     // An empty modifier name means no modifier bit is set, so no modifier prefix
                     // is shown.
                     if (moji != "")
-                        moji = $"[{moji}] + [{Module1.GetKeyName(MSO_KeyData[num, 1])}]";
+                        moji = $"[{moji}] + [{Module1.GetKeyName(MSO_KeyData[output, 1])}]";
                     else
-                        moji = $"[{Module1.GetKeyName(MSO_KeyData[num, 1])}]";
+                        moji = $"[{Module1.GetKeyName(MSO_KeyData[output, 1])}]";
 
                     keyIndex = 2;
-                    if (keyIndex <= MSO_NumberOfKeys[num])
+                    if (keyIndex <= MSO_NumberOfKeys[output])
                     {
                         do
                         {
-                            moji += $" + [{Module1.GetKeyName(MSO_KeyData[num, keyIndex])}]";
+                            moji += $" + [{Module1.GetKeyName(MSO_KeyData[output, keyIndex])}]";
                             keyIndex = keyIndex + 1;
                         }
-                        while (keyIndex <= MSO_NumberOfKeys[num]);
+                        while (keyIndex <= MSO_NumberOfKeys[output]);
                     }
 
                     MSO_listboxOutput.Items.Add(moji);
-                    ++num;
+                    ++output;
                 }
-                while (num < MSO_NumberOfOutput);
+                while (output < MSO_NumberOfOutput);
             }
 
             MSO_listboxOutput.SelectedIndex = MSO_SelectedOutput;
@@ -716,11 +680,9 @@ using System.Windows.Forms;
             else
                 MSO_radiobuttonSeries.Enabled = true;
 
-            int outputNo = MSO_SelectedOutput + 1;
-            MSO_groupboxContentsOfOutput.Text = $"{outputNo}番目の出力の内容 / 6個までのキー・クリック (とモディファイア)";
-            numberOfKeys = MSO_NumberOfKeys[MSO_SelectedOutput];
+            MSO_groupboxContentsOfOutput.Text = $"{MSO_SelectedOutput + 1}番目の出力の内容 / 6個までのキー・クリック (とモディファイア)";
             // Setting Value here raises ValueChanged, which MSO_Changing suppresses.
-            MSO_numericupdownNumberOfKeys.Value = numberOfKeys;
+            MSO_numericupdownNumberOfKeys.Value = MSO_NumberOfKeys[MSO_SelectedOutput];
 
             if ((MSO_KeyData[MSO_SelectedOutput, 0] & 1) != 0)
                 MSO_checkboxLeftCtrl.Checked = true;
@@ -791,26 +753,23 @@ using System.Windows.Forms;
             else
                 MSO_radiobutton6.Enabled = false;
 
-            num = MSO_SelectedKey[MSO_SelectedOutput];
-            if (num == 1)
+            if (MSO_SelectedKey[MSO_SelectedOutput] == 1)
                 MSO_radiobutton1.Checked = true;
-            else if (num == 2)
+            else if (MSO_SelectedKey[MSO_SelectedOutput] == 2)
                 MSO_radiobutton2.Checked = true;
-            else if (num == 3)
+            else if (MSO_SelectedKey[MSO_SelectedOutput] == 3)
                 MSO_radiobutton3.Checked = true;
-            else if (num == 4)
+            else if (MSO_SelectedKey[MSO_SelectedOutput] == 4)
                 MSO_radiobutton4.Checked = true;
-            else if (num == 5)
+            else if (MSO_SelectedKey[MSO_SelectedOutput] == 5)
                 MSO_radiobutton5.Checked = true;
-            else if (num == 6)
+            else if (MSO_SelectedKey[MSO_SelectedOutput] == 6)
                 MSO_radiobutton6.Checked = true;
 
-            num = MSO_SelectedOutput;
             // The list position equals the stored code, so the code selects its own entry.
-            MSO_listboxKeys.SelectedIndex = MSO_KeyData[num, MSO_SelectedKey[num]];
+            MSO_listboxKeys.SelectedIndex = MSO_KeyData[MSO_SelectedOutput, MSO_SelectedKey[MSO_SelectedOutput]];
 
-            num = MSO_SelectedOutput;
-            MSO_textboxExplanation.Text = Module1.GetKeyExplanation(MSO_KeyData[num, MSO_SelectedKey[num]]);
+            MSO_textboxExplanation.Text = Module1.GetKeyExplanation(MSO_KeyData[MSO_SelectedOutput, MSO_SelectedKey[MSO_SelectedOutput]]);
             // Cleared last, after all control changes, so user edits are handled again only from
             // this point.
             MSO_Changing = false;
@@ -818,12 +777,9 @@ using System.Windows.Forms;
 
         private void buttonCancel_Click(object sender, EventArgs e)
         {
-            int pedalNo;
-
             // The form is hidden rather than closed, so it can be shown again with its state.
             Hide();
-            pedalNo = Module1.SelectedPedalNo;
-            WriteLog($"Cancel button on Advanced setting for Pedal {pedalNo} was clicked and the form is hiding.");
+            WriteLog($"Cancel button on Advanced setting for Pedal {Module1.SelectedPedalNo} was clicked and the form is hiding.");
 
             GC.KeepAlive(this);
         }
@@ -834,25 +790,21 @@ using System.Windows.Forms;
         /// </summary>
         private void WriteLog(string LogMessage)
         {
-            StreamWriter text;
-            DateTime now;
-            TimeSpan timespan;
+            StreamWriter LogWriter;
 
             if (Module1.DebugLogNeeded)
             {
                 // ASCII encoding writes any non-ASCII character in the message as '?'.
-                text = new StreamWriter(".\\FootSwitch.log", true, Encoding.ASCII);
+                LogWriter = new StreamWriter(".\\FootSwitch.log", true, Encoding.ASCII);
 
-                now = DateTime.Now;
                 // Only the time of day is logged, so entries from different days cannot be told
                 // apart by time.
-                timespan = now.TimeOfDay;
-                text.Write($"{timespan} {LogMessage}\r\n");
+                LogWriter.Write($"{DateTime.Now.TimeOfDay} {LogMessage}\r\n");
 
                 // The writer is closed on every call, so each entry is on disk before the method
                 // returns.
-                text.Flush();
-                text.Close();
+                LogWriter.Flush();
+                LogWriter.Close();
             }
 
             GC.KeepAlive(this);
